@@ -1,0 +1,483 @@
+namespace EEditGold.Controls.Vesa
+{
+    using global::System;
+    using global::System.ComponentModel;
+    using global::System.Drawing;
+    using global::System.Windows.Forms;
+    using global::BoxControl;
+    using global::EEditGold.Helpers;
+    /// <summary>
+    /// Editor panel for a manufacturer data block: one tag and thirteen hex bytes.
+    /// </summary>
+    public class VesaDbManu : ControlDbBase
+    {
+        private Grouper grouper1;
+        private Label label1;
+        private NumberBoxControl nbc12;
+        private NumberBoxControl nbc11;
+        private NumberBoxControl nbc10;
+        private NumberBoxControl nbc9;
+        private NumberBoxControl nbc8;
+        private NumberBoxControl nbc7;
+        private NumberBoxControl nbc6;
+        private NumberBoxControl nbc5;
+        private NumberBoxControl nbc4;
+        private NumberBoxControl nbc3;
+        private NumberBoxControl nbc2;
+        private NumberBoxControl nbc1;
+        private NumberBoxControl nbc0;
+        private NumberBoxControl nbcTag;
+        private IContainer components = null;
+        public VesaDbManu(Snmp snmp)
+        {
+            this.InitializeComponent();
+            Snmp = snmp;
+        }
+
+        private void DbLoad(object sender, EventArgs e)
+        {
+            DbLoadUp(sender, e);
+        }
+
+        protected override void UpdateDisplay()
+        {
+            // The offsets here must match those in UpdateInfo, or values will move between fields
+            // on each round trip.
+            this.nbcTag.ValueAsInt32 =   Info.Data[3];
+            this.nbc0.ValueAsInt32 =    Info.Data[5];
+            this.nbc1.ValueAsInt32 =    Info.Data[6];
+            this.nbc2.ValueAsInt32 =    Info.Data[7];
+            this.nbc3.ValueAsInt32 =    Info.Data[8];
+            this.nbc4.ValueAsInt32 =    Info.Data[9];
+            this.nbc5.ValueAsInt32 =    Info.Data[10];
+            this.nbc6.ValueAsInt32 =    Info.Data[11];
+            this.nbc7.ValueAsInt32 =    Info.Data[12];
+            this.nbc8.ValueAsInt32 =    Info.Data[13];
+            this.nbc9.ValueAsInt32 =    Info.Data[14];
+            this.nbc10.ValueAsInt32 =   Info.Data[15];
+            this.nbc11.ValueAsInt32 =   Info.Data[16];
+            this.nbc12.ValueAsInt32 =   Info.Data[17];
+        }
+
+        public override void UpdateInfo()
+        {
+            // The whole block is cleared first, so any byte this panel does not write ends up
+            // zero, including offset 4 and everything past 17.
+            Info.EraseData();
+            // Offset 3 holds the tag and offset 4 is skipped; the data bytes run from 5 to 17,
+            // with nbcN going to 5+N (nbc12 to 17).
+            Info.Data[3] = (byte)this.nbcTag.ValueAsInt32;
+            Info.Data[5] = (byte)this.nbc0.ValueAsInt32;
+            Info.Data[6] = (byte)this.nbc1.ValueAsInt32;
+            Info.Data[7] = (byte)this.nbc2.ValueAsInt32;
+            Info.Data[8] = (byte)this.nbc3.ValueAsInt32;
+            Info.Data[9] = (byte)this.nbc4.ValueAsInt32;
+            Info.Data[10] = (byte)this.nbc5.ValueAsInt32;
+            Info.Data[11] = (byte)this.nbc6.ValueAsInt32;
+            Info.Data[12] = (byte)this.nbc7.ValueAsInt32;
+            Info.Data[13] = (byte)this.nbc8.ValueAsInt32;
+            Info.Data[14] = (byte)this.nbc9.ValueAsInt32;
+            Info.Data[15] = (byte)this.nbc10.ValueAsInt32;
+            Info.Data[16] = (byte)this.nbc11.ValueAsInt32;
+            Info.Data[17] = (byte)this.nbc12.ValueAsInt32;
+            base.UpdateInfo();
+        }
+
+        private void nbc12_Leave(object sender, EventArgs e)
+        {
+            // Every box shares this Leave handler, so leaving any field writes all fields back and
+            // then redraws them from the block, showing what was actually stored.
+            this.UpdateInfo();
+            this.UpdateDisplay();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            base.InitializeComponent();
+            this.grouper1 = new Grouper();
+            this.label1 = new Label();
+            this.nbc12 = new NumberBoxControl();
+            this.nbc11 = new NumberBoxControl();
+            this.nbc10 = new NumberBoxControl();
+            this.nbc9 = new NumberBoxControl();
+            this.nbc8 = new NumberBoxControl();
+            this.nbc7 = new NumberBoxControl();
+            this.nbc6 = new NumberBoxControl();
+            this.nbc5 = new NumberBoxControl();
+            this.nbc4 = new NumberBoxControl();
+            this.nbc3 = new NumberBoxControl();
+            this.nbc2 = new NumberBoxControl();
+            this.nbc1 = new NumberBoxControl();
+            this.nbc0 = new NumberBoxControl();
+            this.nbcTag = new NumberBoxControl();
+            this.grouper1.SuspendLayout();
+            base.SuspendLayout();
+            this.grouper1.BackgroundColor        = Color.White;
+            this.grouper1.BackgroundGradientColor = Color.White;
+            this.grouper1.BackgroundGradientMode = Grouper.GroupBoxGradientMode.None;
+            this.grouper1.BorderColor            = Color.Black;
+            this.grouper1.BorderThickness = 1f;
+            this.grouper1.Controls.Add(this.label1);
+            this.grouper1.Controls.Add(this.nbc12);
+            this.grouper1.Controls.Add(this.nbc11);
+            this.grouper1.Controls.Add(this.nbc10);
+            this.grouper1.Controls.Add(this.nbc9);
+            this.grouper1.Controls.Add(this.nbc8);
+            this.grouper1.Controls.Add(this.nbc7);
+            this.grouper1.Controls.Add(this.nbc6);
+            this.grouper1.Controls.Add(this.nbc5);
+            this.grouper1.Controls.Add(this.nbc4);
+            this.grouper1.Controls.Add(this.nbc3);
+            this.grouper1.Controls.Add(this.nbc2);
+            this.grouper1.Controls.Add(this.nbc1);
+            this.grouper1.Controls.Add(this.nbc0);
+            this.grouper1.Controls.Add(this.nbcTag);
+            this.grouper1.CustomGroupBoxColor    = Color.White;
+            this.grouper1.GroupImage             = null;
+            this.grouper1.GroupTitle             = "Manufacturer";
+            this.grouper1.Location               = new Point(4, 4);
+            this.grouper1.Name                   = "grouper1";
+            this.grouper1.PaintGroupBox          = false;
+            this.grouper1.RoundCorners           = 10;
+            this.grouper1.ShadowColor = Color.DarkGray;
+            this.grouper1.ShadowControl = false;
+            this.grouper1.ShadowThickness = 3;
+            this.grouper1.Size                   = new Size(338, 124);
+            this.grouper1.TabIndex               = 0;
+            this.grouper1.TabStop                = false;
+            this.grouper1.Text                   = "grouper1";
+            this.label1.AutoSize                 = true;
+            this.label1.Location                 = new Point(25, 36);
+            this.label1.Name                     = "label1";
+            this.label1.Size                     = new Size(33, 17);
+            this.label1.TabIndex                 = 14;
+            this.label1.Text                     = "Tag";
+            this.nbc12.Location                  = new Point(254, 89);
+            this.nbc12.MaxValue                  = 255.0;
+            this.nbc12.MinValue                  = 0.0;
+            this.nbc12.Name                      = "nbc12";
+            this.nbc12.Prefix                    = null;
+            this.nbc12.Size                      = new Size(32, 22);
+            this.nbc12.Snfs                      = "X2";
+            this.nbc12.Suffix                    = null;
+            this.nbc12.TabIndex                  = 13;
+            this.nbc12.Text                      = "00";
+            this.nbc12.TextAlign                 = HorizontalAlignment.Center;
+            this.nbc12.ValueAsByte               = 0;
+            this.nbc12.ValueAsDouble = 0.0;
+            this.nbc12.ValueAsFloat              = 0f;
+            this.nbc12.ValueAsInt16              = 0;
+            this.nbc12.ValueAsInt32              = 0;
+            this.nbc12.ValueAsInt64              = 0L;
+            this.nbc12.ValueAsSByte              = 0;
+            this.nbc12.ValueAsUInt16             = 0;
+            this.nbc12.ValueAsUInt32             = 0;
+            this.nbc12.ValueAsUInt64             = 0L;
+            this.nbc12.Leave                     += new EventHandler(this.nbc12_Leave);
+            this.nbc11.Location                  = new Point(216, 89);
+            this.nbc11.MaxValue                  = 255.0;
+            this.nbc11.MinValue                  = 0.0;
+            this.nbc11.Name                      = "nbc11";
+            this.nbc11.Prefix                    = null;
+            this.nbc11.Size                      = new Size(32, 22);
+            this.nbc11.Snfs                      = "X2";
+            this.nbc11.Suffix                    = null;
+            this.nbc11.TabIndex                  = 12;
+            this.nbc11.Text                      = "00";
+            this.nbc11.TextAlign                 = HorizontalAlignment.Center;
+            this.nbc11.ValueAsByte               = 0;
+            this.nbc11.ValueAsDouble             = 0.0;
+            this.nbc11.ValueAsFloat              = 0f;
+            this.nbc11.ValueAsInt16              = 0;
+            this.nbc11.ValueAsInt32              = 0;
+            this.nbc11.ValueAsInt64              = 0L;
+            this.nbc11.ValueAsSByte              = 0;
+            this.nbc11.ValueAsUInt16             = 0;
+            this.nbc11.ValueAsUInt32             = 0;
+            this.nbc11.ValueAsUInt64             = 0L;
+            this.nbc11.Leave                     += new EventHandler(this.nbc12_Leave);
+            this.nbc10.Location                  = new Point(178, 89);
+            this.nbc10.MaxValue                  = 255.0;
+            this.nbc10.MinValue                  = 0.0;
+            this.nbc10.Name                      = "nbc10";
+            this.nbc10.Prefix                    = null;
+            this.nbc10.Size                      = new Size(32, 22);
+            this.nbc10.Snfs                      = "X2";
+            this.nbc10.Suffix                    = null;
+            this.nbc10.TabIndex                  = 11;
+            this.nbc10.Text                      = "00";
+            this.nbc10.TextAlign                 = HorizontalAlignment.Center;
+            this.nbc10.ValueAsByte               = 0;
+            this.nbc10.ValueAsDouble             = 0.0;
+            this.nbc10.ValueAsFloat              = 0f;
+            this.nbc10.ValueAsInt16              = 0;
+            this.nbc10.ValueAsInt32              = 0;
+            this.nbc10.ValueAsInt64              = 0L;
+            this.nbc10.ValueAsSByte              = 0;
+            this.nbc10.ValueAsUInt16             = 0;
+            this.nbc10.ValueAsUInt32             = 0;
+            this.nbc10.ValueAsUInt64             = 0L;
+            this.nbc10.Leave                     += new EventHandler(this.nbc12_Leave);
+            this.nbc9.Location                   = new Point(140, 89);
+            this.nbc9.MaxValue                   = 255.0;
+            this.nbc9.MinValue                   = 0.0;
+            this.nbc9.Name                       = "nbc9";
+            this.nbc9.Prefix                     = null;
+            this.nbc9.Size                       = new Size(32, 22);
+            this.nbc9.Snfs                       = "X2";
+            this.nbc9.Suffix                     = null;
+            this.nbc9.TabIndex                   = 10;
+            this.nbc9.Text                       = "00";
+            this.nbc9.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc9.ValueAsByte                = 0;
+            this.nbc9.ValueAsDouble              = 0.0;
+            this.nbc9.ValueAsFloat               = 0f;
+            this.nbc9.ValueAsInt16               = 0;
+            this.nbc9.ValueAsInt32               = 0;
+            this.nbc9.ValueAsInt64               = 0L;
+            this.nbc9.ValueAsSByte               = 0;
+            this.nbc9.ValueAsUInt16              = 0;
+            this.nbc9.ValueAsUInt32              = 0;
+            this.nbc9.ValueAsUInt64              = 0L;
+            this.nbc9.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbc8.Location                   = new Point(102, 89);
+            this.nbc8.MaxValue                   = 255.0;
+            this.nbc8.MinValue                   = 0.0;
+            this.nbc8.Name                       = "nbc8";
+            this.nbc8.Prefix                     = null;
+            this.nbc8.Size                       = new Size(32, 22);
+            this.nbc8.Snfs                       = "X2";
+            this.nbc8.Suffix                     = null;
+            this.nbc8.TabIndex                   = 9;
+            this.nbc8.Text                       = "00";
+            this.nbc8.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc8.ValueAsByte                = 0;
+            this.nbc8.ValueAsDouble              = 0.0;
+            this.nbc8.ValueAsFloat               = 0f;
+            this.nbc8.ValueAsInt16               = 0;
+            this.nbc8.ValueAsInt32               = 0;
+            this.nbc8.ValueAsInt64               = 0L;
+            this.nbc8.ValueAsSByte               = 0;
+            this.nbc8.ValueAsUInt16              = 0;
+            this.nbc8.ValueAsUInt32              = 0;
+            this.nbc8.ValueAsUInt64              = 0L;
+            this.nbc8.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbc7.Location                   = new Point(64, 89);
+            this.nbc7.MaxValue                   = 255.0;
+            this.nbc7.MinValue                   = 0.0;
+            this.nbc7.Name                       = "nbc7";
+            this.nbc7.Prefix                     = null;
+            this.nbc7.Size                       = new Size(32, 22);
+            this.nbc7.Snfs                       = "X2";
+            this.nbc7.Suffix                     = null;
+            this.nbc7.TabIndex                   = 8;
+            this.nbc7.Text                       = "00";
+            this.nbc7.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc7.ValueAsByte                = 0;
+            this.nbc7.ValueAsDouble              = 0.0;
+            this.nbc7.ValueAsFloat               = 0f;
+            this.nbc7.ValueAsInt16               = 0;
+            this.nbc7.ValueAsInt32               = 0;
+            this.nbc7.ValueAsInt64               = 0L;
+            this.nbc7.ValueAsSByte               = 0;
+            this.nbc7.ValueAsUInt16              = 0;
+            this.nbc7.ValueAsUInt32              = 0;
+            this.nbc7.ValueAsUInt64              = 0L;
+            this.nbc7.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbc6.Location                   = new Point(292, 61);
+            this.nbc6.MaxValue                   = 255.0;
+            this.nbc6.MinValue                   = 0.0;
+            this.nbc6.Name                       = "nbc6";
+            this.nbc6.Prefix                     = null;
+            this.nbc6.Size                       = new Size(32, 22);
+            this.nbc6.Snfs                       = "X2";
+            this.nbc6.Suffix                     = null;
+            this.nbc6.TabIndex                   = 7;
+            this.nbc6.Text                       = "00";
+            this.nbc6.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc6.ValueAsByte                = 0;
+            this.nbc6.ValueAsDouble              = 0.0;
+            this.nbc6.ValueAsFloat               = 0f;
+            this.nbc6.ValueAsInt16               = 0;
+            this.nbc6.ValueAsInt32               = 0;
+            this.nbc6.ValueAsInt64               = 0L;
+            this.nbc6.ValueAsSByte               = 0;
+            this.nbc6.ValueAsUInt16              = 0;
+            this.nbc6.ValueAsUInt32              = 0;
+            this.nbc6.ValueAsUInt64              = 0L;
+            this.nbc6.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbc5.Location                   = new Point(254, 61);
+            this.nbc5.MaxValue                   = 255.0;
+            this.nbc5.MinValue                   = 0.0;
+            this.nbc5.Name                       = "nbc5";
+            this.nbc5.Prefix                     = null;
+            this.nbc5.Size                       = new Size(32, 22);
+            this.nbc5.Snfs                       = "X2";
+            this.nbc5.Suffix                     = null;
+            this.nbc5.TabIndex                   = 6;
+            this.nbc5.Text                       = "00";
+            this.nbc5.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc5.ValueAsByte                = 0;
+            this.nbc5.ValueAsDouble              = 0.0;
+            this.nbc5.ValueAsFloat               = 0f;
+            this.nbc5.ValueAsInt16               = 0;
+            this.nbc5.ValueAsInt32               = 0;
+            this.nbc5.ValueAsInt64               = 0L;
+            this.nbc5.ValueAsSByte               = 0;
+            this.nbc5.ValueAsUInt16              = 0;
+            this.nbc5.ValueAsUInt32              = 0;
+            this.nbc5.ValueAsUInt64              = 0L;
+            this.nbc5.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbc4.Location                   = new Point(216, 61);
+            this.nbc4.MaxValue                   = 255.0;
+            this.nbc4.MinValue                   = 0.0;
+            this.nbc4.Name                       = "nbc4";
+            this.nbc4.Prefix                     = null;
+            this.nbc4.Size                       = new Size(32, 22);
+            this.nbc4.Snfs                       = "X2";
+            this.nbc4.Suffix                     = null;
+            this.nbc4.TabIndex                   = 5;
+            this.nbc4.Text                       = "00";
+            this.nbc4.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc4.ValueAsByte                = 0;
+            this.nbc4.ValueAsDouble              = 0.0;
+            this.nbc4.ValueAsFloat               = 0f;
+            this.nbc4.ValueAsInt16               = 0;
+            this.nbc4.ValueAsInt32               = 0;
+            this.nbc4.ValueAsInt64               = 0L;
+            this.nbc4.ValueAsSByte               = 0;
+            this.nbc4.ValueAsUInt16              = 0;
+            this.nbc4.ValueAsUInt32              = 0;
+            this.nbc4.ValueAsUInt64              = 0L;
+            this.nbc4.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbc3.Location                   = new Point(178, 61);
+            this.nbc3.MaxValue                   = 255.0;
+            this.nbc3.MinValue                   = 0.0;
+            this.nbc3.Name                       = "nbc3";
+            this.nbc3.Prefix                     = null;
+            this.nbc3.Size                       = new Size(32, 22);
+            this.nbc3.Snfs                       = "X2";
+            this.nbc3.Suffix                     = null;
+            this.nbc3.TabIndex                   = 4;
+            this.nbc3.Text                       = "00";
+            this.nbc3.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc3.ValueAsByte                = 0;
+            this.nbc3.ValueAsDouble              = 0.0;
+            this.nbc3.ValueAsFloat               = 0f;
+            this.nbc3.ValueAsInt16               = 0;
+            this.nbc3.ValueAsInt32               = 0;
+            this.nbc3.ValueAsInt64               = 0L;
+            this.nbc3.ValueAsSByte               = 0;
+            this.nbc3.ValueAsUInt16              = 0;
+            this.nbc3.ValueAsUInt32              = 0;
+            this.nbc3.ValueAsUInt64              = 0L;
+            this.nbc3.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbc2.Location                   = new Point(140, 61);
+            this.nbc2.MaxValue                   = 255.0;
+            this.nbc2.MinValue                   = 0.0;
+            this.nbc2.Name                       = "nbc2";
+            this.nbc2.Prefix                     = null;
+            this.nbc2.Size                       = new Size(32, 22);
+            this.nbc2.Snfs                       = "X2";
+            this.nbc2.Suffix                     = null;
+            this.nbc2.TabIndex                   = 3;
+            this.nbc2.Text                       = "00";
+            this.nbc2.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc2.ValueAsByte                = 0;
+            this.nbc2.ValueAsDouble              = 0.0;
+            this.nbc2.ValueAsFloat               = 0f;
+            this.nbc2.ValueAsInt16               = 0;
+            this.nbc2.ValueAsInt32               = 0;
+            this.nbc2.ValueAsInt64               = 0L;
+            this.nbc2.ValueAsSByte               = 0;
+            this.nbc2.ValueAsUInt16              = 0;
+            this.nbc2.ValueAsUInt32              = 0;
+            this.nbc2.ValueAsUInt64              = 0L;
+            this.nbc2.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbc1.Location                   = new Point(102, 61);
+            this.nbc1.MaxValue                   = 255.0;
+            this.nbc1.MinValue                   = 0.0;
+            this.nbc1.Name = "nbc1";
+            this.nbc1.Prefix                     = null;
+            this.nbc1.Size                       = new Size(32, 22);
+            this.nbc1.Snfs                       = "X2";
+            this.nbc1.Suffix                     = null;
+            this.nbc1.TabIndex                   = 2;
+            this.nbc1.Text                       = "00";
+            this.nbc1.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc1.ValueAsByte                = 0;
+            this.nbc1.ValueAsDouble              = 0.0;
+            this.nbc1.ValueAsFloat               = 0f;
+            this.nbc1.ValueAsInt16               = 0;
+            this.nbc1.ValueAsInt32               = 0;
+            this.nbc1.ValueAsInt64               = 0L;
+            this.nbc1.ValueAsSByte               = 0;
+            this.nbc1.ValueAsUInt16              = 0;
+            this.nbc1.ValueAsUInt32              = 0;
+            this.nbc1.ValueAsUInt64              = 0L;
+            this.nbc1.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbc0.Location                   = new Point(64, 61);
+            this.nbc0.MaxValue                   = 255.0;
+            this.nbc0.MinValue                   = 0.0;
+            this.nbc0.Name                       = "nbc0";
+            this.nbc0.Prefix                     = null;
+            this.nbc0.Size                       = new Size(32, 22);
+            this.nbc0.Snfs                       = "X2";
+            this.nbc0.Suffix                     = null;
+            this.nbc0.TabIndex                   = 1;
+            this.nbc0.Text                       = "00";
+            this.nbc0.TextAlign                  = HorizontalAlignment.Center;
+            this.nbc0.ValueAsByte                = 0;
+            this.nbc0.ValueAsDouble              = 0.0;
+            this.nbc0.ValueAsFloat               = 0f;
+            this.nbc0.ValueAsInt16               = 0;
+            this.nbc0.ValueAsInt32               = 0;
+            this.nbc0.ValueAsInt64               = 0L;
+            this.nbc0.ValueAsSByte               = 0;
+            this.nbc0.ValueAsUInt16              = 0;
+            this.nbc0.ValueAsUInt32              = 0;
+            this.nbc0.ValueAsUInt64              = 0L;
+            this.nbc0.Leave                      += new EventHandler(this.nbc12_Leave);
+            this.nbcTag.Location                 = new Point(64, 33);
+            this.nbcTag.MaxValue                 = 15.0;
+            this.nbcTag.MinValue                 = 0.0;
+            this.nbcTag.Name                     = "nbcTag";
+            this.nbcTag.Prefix                   = null;
+            this.nbcTag.Size                     = new Size(32, 22);
+            this.nbcTag.Snfs                     = "X2";
+            this.nbcTag.Suffix                   = null;
+            this.nbcTag.TabIndex                 = 0;
+            this.nbcTag.Text                     = "00";
+            this.nbcTag.TextAlign                = HorizontalAlignment.Center;
+            this.nbcTag.ValueAsByte              = 0;
+            this.nbcTag.ValueAsDouble            = 0.0;
+            this.nbcTag.ValueAsFloat             = 0f;
+            this.nbcTag.ValueAsInt16             = 0;
+            this.nbcTag.ValueAsInt32             = 0;
+            this.nbcTag.ValueAsInt64             = 0L;
+            this.nbcTag.ValueAsSByte             = 0;
+            this.nbcTag.ValueAsUInt16            = 0;
+            this.nbcTag.ValueAsUInt32            = 0;
+            this.nbcTag.ValueAsUInt64            = 0L;
+            this.nbcTag.Leave                    += new EventHandler(this.nbc12_Leave);
+            this.AutoScaleDimensions             = new SizeF(8f, 16f);
+            this.AutoScaleMode                   = AutoScaleMode.Font;
+            this.Controls.Add(this.grouper1);
+            this.Name                            = "VesaDbManu";
+            this.Size                            = new Size(348, 148);
+            this.Load                            += new EventHandler(this.DbLoad);
+            this.grouper1.ResumeLayout(false);
+            this.grouper1.PerformLayout();
+            base.ResumeLayout(false);
+        }
+    }
+}
