@@ -9,7 +9,7 @@ using EEditGold.BlockClasses;
 using EEditGold.BlockClasses.Cea;
 using EEditGold.BlockClasses.Cea.Ext;
 using EEditGold.BlockClasses.Vesa;
-using EEditGold.Controls.EdidView;
+using static EEditGold.Controls.EdidView;
 using EEditGold.Events;
 using EEditGold.Helpers;
 using EventAggregator;

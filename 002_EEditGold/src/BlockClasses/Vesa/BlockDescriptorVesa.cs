@@ -20,6 +20,8 @@ namespace EEditGold.BlockClasses.Vesa
         /// </summary>
         private bool _settingDescriptor;
 
+        private DescriptorType _descriptorType;
+
         public BlockDescriptorVesa(byte[] data, int offset, int length, bool init = false) : base(data, offset, length, init)
         {
             Section = SectionType.Db;

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using EEditGold.BlockClasses.Cea;
 using EEditGold.Events;
 using EEditGold.Helpers;
-using EEditGold.SysEvents;
 // ReSharper disable PossibleNullReferenceException
 
 namespace EEditGold.Controls.Cea

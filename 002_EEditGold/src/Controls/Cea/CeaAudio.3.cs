@@ -1,6 +1,5 @@
 using System;
 using BoxControl;
-using Messaging;
 using PersistentByREG;
 using System.Windows.Forms;
 

@@ -11,7 +11,7 @@ using Item6 = System.Boolean;
 using Item7 = System.Boolean;
 using Snmp = EEditGold.Helpers.Snmp;
 using BlockBase = EEditGold.BlockClasses.BlockBase;
-using BlockCeaDtd = EEditGold.BlockClasses.Cea.BlockCeaDtd;
+using BlockCeaDtd = EEditGold.BlockClasses.Cea.BlockDtdCea;
 
 namespace EEditGold.Controls.Cea
 {

@@ -4,7 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using EEditGold.BlockClasses.Cea;
 using EEditGold.Events;
-using EEditGold.FormBase;
+using static EEditGold.FormBase;
 using BoxControl;
 
 namespace EEditGold.Controls.Cea

@@ -1,4 +1,4 @@
-using EdidData;
+using static EEditGold.EdidData;
 using EEditGold.BlockClasses.Vesa;
 using EEditGold.Helpers;
 using EEditGold.Events;

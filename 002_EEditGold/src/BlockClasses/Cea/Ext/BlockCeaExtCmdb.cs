@@ -1,7 +1,7 @@
 namespace EEditGold.BlockClasses.Cea.Ext
 {
     using System.Collections.Generic;
-    using EdidData;
+    using static EEditGold.EdidData;
 
 
     /// <summary>

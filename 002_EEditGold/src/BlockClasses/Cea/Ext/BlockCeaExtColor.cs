@@ -1,6 +1,6 @@
 namespace EEditGold.BlockClasses.Cea.Ext
 {
-    using EdidData;
+    using static EEditGold.EdidData;
 
 
     /// <summary>

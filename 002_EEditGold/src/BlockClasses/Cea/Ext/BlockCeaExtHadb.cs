@@ -1,4 +1,3 @@
-using EEditGold.Classes;
 using System;
 using System.Windows.Forms;
 

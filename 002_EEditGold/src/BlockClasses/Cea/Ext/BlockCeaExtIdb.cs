@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using EEditGold.Block;
-using EEditGold.Classes;
 
 namespace EEditGold.BlockClasses.Cea.Ext
 {

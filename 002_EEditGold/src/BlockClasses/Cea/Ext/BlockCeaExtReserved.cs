@@ -1,5 +1,4 @@
 using System;
-using EEditGold.Classes;
 
 namespace EEditGold.BlockClasses.Cea.Ext
 {

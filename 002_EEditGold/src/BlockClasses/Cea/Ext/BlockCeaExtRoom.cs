@@ -1,6 +1,4 @@
 using System;
-using EEditGold.Block;
-using EEditGold.Classes;
 
 namespace EEditGold.BlockClasses.Cea.Ext
 {

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using EEditGold.Block;
-using EEditGold.Classes;
 
 namespace EEditGold.BlockClasses.Cea.Ext
 {

@@ -1,4 +1,3 @@
-using EEditGold.Classes;
 
 namespace EEditGold.BlockClasses.Cea.Ext
 {

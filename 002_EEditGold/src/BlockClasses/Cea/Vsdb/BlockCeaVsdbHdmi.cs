@@ -2,7 +2,7 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
 {
     using System;
     using System.Collections.Generic;
-    using EdidData;
+    using static EEditGold.EdidData;
     using Helpers;
 
 

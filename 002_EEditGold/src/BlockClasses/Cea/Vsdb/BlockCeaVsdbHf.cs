@@ -1,7 +1,7 @@
 namespace EEditGold.BlockClasses.Cea.Vsdb
 {
     using System;
-    using EdidData;
+    using static EEditGold.EdidData;
     using Helpers;
 
     /// <summary>

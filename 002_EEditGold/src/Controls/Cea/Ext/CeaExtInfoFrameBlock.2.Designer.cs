@@ -1,11 +1,10 @@
 using System.CodeDom.Compiler;
 using System.Drawing;
 using System.Windows.Forms;
-using RegistryTool;
 
 namespace EEditGold.Controls.Cea.Ext
 {
-    public partial class CeaExtInfoFrameBlock : ControlBase
+    public partial class CeaExtIdb : ControlBase
     {
         private void InitializeComponentPart4()
         {

@@ -6,7 +6,7 @@ using System.Xml.Serialization;
 namespace EEditGold.Controls.Cea.Ext
 {
     #region [ CeaExtInfoFrameBlock ]
-    public partial class CeaExtInfoFrameBlock : ControlBase
+    public partial class CeaExtIdb : ControlBase
     {
         /// <summary>
         /// Every SVS tick box shares one handler; its Tag holds the row number.

@@ -6,7 +6,7 @@ namespace EEditGold.Controls.Cea.Ext
     using System.Windows.Forms;
 
 
-    public partial class CeaExtInfoFrameBlock
+    public partial class CeaExtIdb
     {
         #region Component Designer generated code
 

@@ -2,7 +2,7 @@ using EEditGold.Controls;
 
 namespace EEditGold.Controls.Cea.Ext
 {
-    partial class CeaExtInfoFrameBlock
+    partial class CeaExtIdb
     {
         private void InitializeComponentPart2()
         {

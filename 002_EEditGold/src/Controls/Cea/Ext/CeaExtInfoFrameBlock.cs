@@ -2,7 +2,7 @@ using System;
 
 namespace EEditGold.Controls.Cea.Ext
 {
-	public partial class CeaExtInfoFrameBlock
+	public partial class CeaExtIdb
 	{
 		#region Component Designer generated code - This is needed to allow VSD to be able to create and modify
 

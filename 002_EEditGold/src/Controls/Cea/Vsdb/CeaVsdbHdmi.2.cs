@@ -1,5 +1,4 @@
 using BoxControl;
-using EventParameters;
 using OrientableTextControls;
 using PersistentByREG;
 using System;

@@ -3,9 +3,7 @@ namespace EEditGold.Controls.Cea.Vsdb
     using System.Drawing;
     using System.Windows.Forms;
 
-    using MonitorFileModel;
 
-    using Tools;
 
     public partial class CeaVsdbHdmi : ControlBase
     {

@@ -1,5 +1,5 @@
 using System.Drawing;
-using BoxControl.Grouper;
+using static BoxControl.Grouper;
 using OrientableTextControls;
 
 namespace EEditGold.Controls.Cea.Vsdb

@@ -1,0 +1,6 @@
+namespace EEditGold
+{
+    public class FormVersionLog : FormBase
+    {
+    }
+}

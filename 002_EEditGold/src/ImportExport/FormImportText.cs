@@ -1,0 +1,6 @@
+namespace EEditGold.ImportExport
+{
+    public class FormImportText : FormBase
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace EEditGold.Reports
+{
+    public class FormReportHtml : FormBase
+    {
+    }
+}
