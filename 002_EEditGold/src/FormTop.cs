@@ -274,15 +274,14 @@ namespace EEditGold
         }
 
         /// <summary>
-        /// Replaces the singleton data object before reading, so a failed read leaves an empty data
-        /// set rather than the previous one. On success the filename label changes, which restarts
-        /// the file watcher.
+        /// Reads into the singleton data object, which ReadData empties first, so a failed read
+        /// leaves an empty data set rather than the previous one. On success the filename label
+        /// changes, which restarts the file watcher.
         /// </summary>
         private void LoadData(string filename)
         {
             // The full file path is stored under this key.
             Persistent.AddString(EdidDataDirectory, filename);
-            Singleton.Inst.EdidData = new EdidData();
             Singleton.Inst.EdidData.LstBlocks.Clear();
             if (!Data.ReadData(filename))
             {
@@ -841,12 +840,12 @@ namespace EEditGold
 
         /// <summary>
         /// The watcher follows the filename label. Any real file name starts a new watcher on
-        /// Singleton.Inst.FileName. "new" or an empty label means there is no file on disk, so
-        /// watching stops.
+        /// Singleton.Inst.FileName while ENABLE_WATCHER is on. "new" or an empty label means there
+        /// is no file on disk, so watching stops.
         /// </summary>
         private void tssFilename_TextChanged(object sender, EventArgs e)
         {
-            if (!tssFilename.Text.Equals("new") && !tssFilename.Text.Equals(""))
+            if (!tssFilename.Text.Equals("new") && !tssFilename.Text.Equals("") && Persistent.GetBool(EnableWatcher))
             {
                 _watcher = null;
                 _watcher = new FileSystemWatcher();

@@ -26,11 +26,6 @@ namespace EEditGold.Controls
             InitColors();
         }
 
-        /// <summary>
-        /// The editor shown now, or null.
-        /// </summary>
-        public ControlBase Editor => Controls.OfType<ControlBase>().FirstOrDefault();
-
         private void InitColors()
         {
             var reg = FormBase.Singleton.Inst.PersistentReg;
