@@ -1,6 +1,13 @@
 namespace EEditGold.ImportExport
 {
-    public class FormExportAstro : FormBase
+    /// <summary>
+    /// Exports the current EDID for Astro Design, in the Text form.
+    /// </summary>
+    public partial class FormExportAstro : FormImportExport
     {
+        public FormExportAstro() : base(false)
+        {
+            InitializeComponent();
+        }
     }
 }

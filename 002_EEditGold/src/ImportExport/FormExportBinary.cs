@@ -1,6 +1,18 @@
 namespace EEditGold.ImportExport
 {
-    public class FormExportBinary : FormBase
+    /// <summary>
+    /// Exports the current EDID to a binary file: the raw bytes.
+    /// </summary>
+    public partial class FormExportBinary : FormImportExport
     {
+        public FormExportBinary() : base(false, "bin")
+        {
+            InitializeComponent();
+        }
+
+        protected override byte[] FileBytes(byte[] edid)
+        {
+            return edid;
+        }
     }
 }

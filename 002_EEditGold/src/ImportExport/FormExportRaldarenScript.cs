@@ -1,6 +1,13 @@
 namespace EEditGold.ImportExport
 {
-    public class FormExportRaldarenScript : FormBase
+    /// <summary>
+    /// Exports the current EDID as a RaldaRen script, in the Text form.
+    /// </summary>
+    public partial class FormExportRaldarenScript : FormImportExport
     {
+        public FormExportRaldarenScript() : base(false)
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -1,6 +1,13 @@
 namespace EEditGold.ImportExport
 {
-    public class FormImportAstro : FormBase
+    /// <summary>
+    /// Imports an EDID from an Astro Design file, written in the Text form.
+    /// </summary>
+    public partial class FormImportAstro : FormImportExport
     {
+        public FormImportAstro() : base(true)
+        {
+            InitializeComponent();
+        }
     }
 }
