@@ -196,8 +196,9 @@ namespace EEditGold.Controls.Cea.Ext
                 var s = i < 10 ? "0" + i : i.ToString();
                 var tcb1 = (CheckBox)grp.Controls.FindControl("cb1" + s);
                 // The enable box of every row stays usable, so a row past the current entry count
-                // can be switched on.
+                // can be switched on; it is unchecked until an entry below checks it again.
                 tcb1.Enabled = true;
+                tcb1.Checked = false;
             }
 
             var j = 0;
