@@ -10,7 +10,7 @@ namespace BoxControl
   /// A container that paints a rounded group box with a title, an optional image, a border, an
   /// optional shadow and a plain or gradient background.
   /// </summary>
-  public class Grouper : UserControl
+  public class Grouper : Panel
   {
     public enum GroupBoxGradientMode
     {
