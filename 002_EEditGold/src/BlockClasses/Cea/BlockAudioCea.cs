@@ -47,12 +47,12 @@ namespace EEditGold.BlockClasses.Cea
 
         /// <summary>
         /// Channel count: bits 2-0 of the first byte plus one; L-PCM 3D audio adds bit 7 of the
-        /// second byte (bit 3) and bit 7 of the first (bit 4).
+        /// first byte (bit 3) and bit 7 of the second (bit 4).
         /// </summary>
         public int GetChannels(int row)
         {
             var mc = Get(row, 0) & 0x07;
-            if (IsLpcm3D(row)) mc += ((Get(row, 1) & 0x80) >> 4) + ((Get(row, 0) & 0x80) >> 3);
+            if (IsLpcm3D(row)) mc += ((Get(row, 0) & 0x80) >> 4) + ((Get(row, 1) & 0x80) >> 3);
             return mc + 1;
         }
 
@@ -61,8 +61,8 @@ namespace EEditGold.BlockClasses.Cea
             var mc = value - 1;
             Set(row, 0, 0x07, mc);
             if (!IsLpcm3D(row)) return;
-            Set(row, 1, 0x80, mc << 4);
-            Set(row, 0, 0x80, mc << 3);
+            Set(row, 0, 0x80, mc << 4);
+            Set(row, 1, 0x80, mc << 3);
         }
 
         /// <summary>
@@ -78,16 +78,18 @@ namespace EEditGold.BlockClasses.Cea
         public void SetBits(int row, int value) { Set(row, 2, 0x07, value); }
 
         /// <summary>
-        /// Maximum bit rate in kbit/s, stored as multiples of 8 in the third byte.
+        /// Maximum bit rate in kbit/s, stored as multiples of 8 in the third byte. Neither this
+        /// nor the format dependent value is written on a format 15 row, whose third byte holds
+        /// the extension type.
         /// </summary>
         public int GetMbr(int row) { return Get(row, 2) * 8; }
-        public void SetMbr(int row, int value) { Set(row, 2, 0xFF, value / 8); }
+        public void SetMbr(int row, int value) { if (GetAfc(row) != 15) Set(row, 2, 0xFF, value / 8); }
 
         /// <summary>
         /// Format code dependent value, the whole third byte.
         /// </summary>
         public int GetAfcdv(int row) { return Get(row, 2); }
-        public void SetAfcdv(int row, int value) { Set(row, 2, 0xFF, value); }
+        public void SetAfcdv(int row, int value) { if (GetAfc(row) != 15) Set(row, 2, 0xFF, value); }
 
         /// <summary>
         /// WMA Pro profile, bits 2-0 of the third byte.

@@ -40,9 +40,10 @@ namespace EEditGold.Controls.Cea
             // entry's Lst.
             Tuple<int, int> idxs = Singleton.Inst.EdidData.FindBlock(Snmp);
             var block = Singleton.Inst.EdidData.LstBlocks[idxs.Item1].Lst[idxs.Item2];
-            // Parses a header view over the block's bytes, tagged with this panel's Snmp so the
-            // update event identifies which block changed.
-            _info = new BlockHeaderCea(block.Data,0,block.Length,false){Snmp = Snmp};
+            // Parses a header view over the block's bytes (the timing offset and the native count
+            // are set there on assembly), tagged with this panel's Snmp so the update event
+            // identifies which block changed.
+            _info = new BlockHeaderCea(Singleton.Inst.EdidData.LstBlocks[idxs.Item1].Data,0,block.Length,false){Snmp = Snmp};
             UpdateDisplay();
             FixTitle(_info.Snmp);
         }

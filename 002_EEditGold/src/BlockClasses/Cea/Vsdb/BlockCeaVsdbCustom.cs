@@ -53,8 +53,8 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
             {
                 // The two listed OUIs are flagged so the caller can tell they should not be edited
                 // as a custom block; the value is still stored.
-                InvalidOui = value.Equals(new Tuple<int, int, int>(3, 0xc0, 0)) ||
-                             value.Equals(new Tuple<int, int, int>(0xd8, 0x5d, 0xc4));
+                InvalidOui = value.Equals(new Tuple<int, int, int>(0, 0x0c, 3)) ||
+                             value.Equals(new Tuple<int, int, int>(0xc4, 0x5d, 0xd8));
                 _oui = value;
                 Assemble();
                 // Length counts the header byte too, so a length field of 5 gives 6 bytes.
