@@ -20,6 +20,7 @@ namespace BoxControl
     private byte[] _mask = new byte[128];
 
     internal readonly SolidBrush NonHighLightText = new SolidBrush(Color.Black);
+    internal readonly SolidBrush HighLightText = new SolidBrush(Color.Black);
     internal readonly List<Rectangle> Rcts = new List<Rectangle>();
 
     internal readonly Font FontText =
@@ -129,10 +130,23 @@ namespace BoxControl
       if (Rcts != null) if (Rcts.Count != 0) graphics.FillRectangles(HighLight, Rcts.ToArray());
 
 
-      graphics.DrawString(Dats[0], FontText, NonHighLightText, LeftPadding, 0);
-      graphics.DrawString(Dats[1], FontText, NonHighLightText, LeftPadding, LineSpacing*1);
-      graphics.DrawString(Dats[2], FontText, NonHighLightText, LeftPadding, LineSpacing*2);
-      graphics.DrawString(Dats[3], FontText, NonHighLightText, LeftPadding, LineSpacing*3);
+      graphics.DrawString(Part(0, false), FontText, NonHighLightText, LeftPadding, 0);
+      graphics.DrawString(Part(1, false), FontText, NonHighLightText, LeftPadding, LineSpacing*1);
+      graphics.DrawString(Part(2, false), FontText, NonHighLightText, LeftPadding, LineSpacing*2);
+      graphics.DrawString(Part(3, false), FontText, NonHighLightText, LeftPadding, LineSpacing*3);
+      for (var n = 0; n < 4; n++) graphics.DrawString(Part(n, true), FontText, HighLightText, LeftPadding, LineSpacing*n);
+    }
+
+    /// <summary>
+    /// A row's text with the cells of the other kind blanked, so that the masked bytes are drawn
+    /// with their own brush in the same places.
+    /// </summary>
+    private string Part(int row, bool masked)
+    {
+      var s = Dats[row].ToCharArray();
+      for (var l = 0; l < 32; l++)
+        if ((_mask[row * 32 + l] != 0) != masked) s[l * 3] = s[l * 3 + 1] = ' ';
+      return new string(s);
     }
   }
 }

@@ -1,6 +1,20 @@
 namespace EEditGold
 {
-    public class FormAbout : FormBase
+    /// <summary>
+    /// Shows the program's assembly values.
+    /// </summary>
+    public partial class FormAbout : FormBase
     {
+        public FormAbout()
+        {
+            InitializeComponent();
+            Text = "About " + AssemblyTitle;
+            lblTitle.Text = AssemblyTitle;
+            lblProduct.Text = AssemblyProduct;
+            lblVersion.Text = "Version " + AssemblyVersion;
+            lblCompany.Text = AssemblyCompany;
+            lblCopyright.Text = AssemblyCopyright;
+            lblDescription.Text = AssemblyDescription;
+        }
     }
 }

@@ -39,6 +39,7 @@ namespace EEditGold.Controls
         {
             _blockBox.HighLight.Color = GetColor(FormBase.ByteViewHotColor, Color.Yellow);
             _blockBox.NonHighLightText.Color = GetColor(FormBase.ByteViewLowLightColor, Color.Black);
+            _blockBox.HighLightText.Color = GetColor(FormBase.ByteViewHightLightColor, Color.Black);
             _blockBox.BackColor = GetColor(FormBase.ByteViewBackGroundColor, Color.White);
             _blockBox.Refresh();
         }
@@ -55,7 +56,7 @@ namespace EEditGold.Controls
         {
             var reg = FormBase.Singleton.Inst.PersistentReg;
             reg.AddInt(FormBase.ByteViewHotColor, Color.Yellow.ToArgb());
-            reg.AddInt(FormBase.ByteViewHightLightColor, Color.Yellow.ToArgb());
+            reg.AddInt(FormBase.ByteViewHightLightColor, Color.Black.ToArgb());
             reg.AddInt(FormBase.ByteViewLowLightColor, Color.Black.ToArgb());
             reg.AddInt(FormBase.ByteViewBackGroundColor, Color.White.ToArgb());
             InitColors();
