@@ -292,8 +292,8 @@ namespace EEditGold.BlockClasses.Vesa
         }
         public bool Dpm
         {
-            // Dpm is the single pattern 001 in bits 7 to 5, and the three Dmps flags below read
-            // false whenever this pattern is present.
+            // Dpm is the single pattern 001 in bits 7 to 5; Standby and Suspend read false
+            // whenever this pattern is present, while Active off reads its own bit.
             get { return Util.IsBitsClr(Data[4], (1 << 7) | (1 << 6)) && Util.IsBitsSet(Data[4], (1 << 5)); }
             set
             {
@@ -331,7 +331,7 @@ namespace EEditGold.BlockClasses.Vesa
         }
         public bool DmpsActive
         {
-            get { return (!Dpm && Util.IsBitsSet(Data[4], (1 << 5))); }
+            get { return (Util.IsBitsSet(Data[4], (1 << 5))); }
             set
             {
                 Data[4] = (byte)Util.SetClrBit(Data[4], (1 << 5), value);

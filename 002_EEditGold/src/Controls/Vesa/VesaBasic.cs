@@ -110,6 +110,7 @@ namespace EEditGold.Controls.Vesa
             rb12.Checked = _info.Sls == 2;
             rb13.Checked = _info.Sls == 3;
             cb10.Checked = _info.Setup;
+            cb1.Checked = _info.Dfp;
             cb20.Checked = _info.SisSs;
             cb21.Checked = _info.SisCs;
             cb22.Checked = _info.SisGs;

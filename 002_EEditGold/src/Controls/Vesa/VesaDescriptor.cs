@@ -164,9 +164,9 @@ namespace EEditGold.Controls.Vesa
             if (FormBase.Singleton.Inst.PersistentReg.GetBool("CONFIRM_DB_SWITCH"))
             {
                 var result = MessageBox.Show("Confirm Switch, will loose data", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                // Answering No leaves the bytes and the selection untouched. The prompt appears
-                // only when the CONFIRM_DB_SWITCH setting is on.
-                if (result == DialogResult.No) return;
+                // Answering No leaves the bytes untouched and puts back the selection that the
+                // click checked. The prompt appears only when the CONFIRM_DB_SWITCH setting is on.
+                if (result == DialogResult.No) { UpdateDisplay(); return; }
             }
             var ctrls = Controls[0].Controls;
             // The row number comes from the button name after "rb", so all thirteen buttons must
@@ -182,10 +182,11 @@ namespace EEditGold.Controls.Vesa
                 }
             }
             ((RadioButton)sender).Checked = true;
-            // The descriptor is erased only when a different row is clicked than last time.
+            // The descriptor is erased only when a different row is clicked than last time; the
+            // same row again publishes nothing, as _info no longer holds what its editor wrote.
             // _prevRow starts at -1 and is not set from the loaded data, so the first click always
             // resets the bytes, even on the type already shown.
-            if(_prevRow != currRow) AdjustType();
+            if(_prevRow != currRow) AdjustType(); else return;
             _prevRow = currRow;
             // The bytes are published before redrawing because UpdateDisplay rereads the block
             // from Data, not from _info.

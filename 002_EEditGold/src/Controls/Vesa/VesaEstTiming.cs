@@ -286,7 +286,7 @@ namespace EEditGold.Controls.Vesa {
             this.cb9.Name = "cb9";
             this.cb9.Size = new System.Drawing.Size(143, 21);
             this.cb9.TabIndex = 9;
-            this.cb9.Text = "800 x 600 x 88 Hz";
+            this.cb9.Text = "800 x 600 x 75 Hz";
             this.cb9.UseVisualStyleBackColor = true;
             this.cb9.Click += new System.EventHandler(this.cb16_Click);
             // 
@@ -297,7 +297,7 @@ namespace EEditGold.Controls.Vesa {
             this.cb8.Name = "cb8";
             this.cb8.Size = new System.Drawing.Size(143, 21);
             this.cb8.TabIndex = 8;
-            this.cb8.Text = "800 x 600 x 70 Hz";
+            this.cb8.Text = "800 x 600 x 72 Hz";
             this.cb8.UseVisualStyleBackColor = true;
             this.cb8.Click += new System.EventHandler(this.cb16_Click);
             // 

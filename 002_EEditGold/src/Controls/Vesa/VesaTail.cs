@@ -33,9 +33,9 @@ namespace EEditGold.Controls.Vesa
             var pos = FormBase.Singleton.Inst.EdidData.FindBlock(Snmp);
             var bbBase = FormBase.Singleton.Inst.EdidData.LstBlocks[pos.Item1].Lst[pos.Item2];
 
-            // Parses a copy of the block's bytes from offset 0; the displayed values come from
-            // here, not from the shared list.
-            _info = new BlockTailVesa(bbBase.Data, 0, bbBase.Length, false) {Snmp = Snmp};
+            // Parses a copy of bytes 126-127 as the assembled block holds them: the count and the
+            // checksum are refreshed there, not in the tail entry of the list.
+            _info = new BlockTailVesa(FormBase.Singleton.Inst.EdidData.LstBlocks[pos.Item1].Data, bbBase.Offset, bbBase.Length, false) {Snmp = Snmp};
             UpdateDisplay();
             FixTitle(_info.Snmp);
         }
