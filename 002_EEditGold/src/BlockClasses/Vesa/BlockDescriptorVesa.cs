@@ -326,7 +326,7 @@ namespace EEditGold.BlockClasses.Vesa
 
         /// <summary>
         /// Thirteen text bytes at offsets 5 to 17. A shorter value gets a line feed and then space
-        /// padding. The getter does not trim, so the line feed and padding come back with the text.
+        /// padding, which the getter trims off again.
         /// </summary>
         public string DbDtdSerial
         {
@@ -335,7 +335,7 @@ namespace EEditGold.BlockClasses.Vesa
                 var data = new byte[13];
                 Buffer.BlockCopy(Data, 5, data, 0, 13);
                 var val = Encoding.UTF8.GetString(data);
-                return val;
+                return val.Trim();
             }
 
             set
@@ -803,7 +803,7 @@ namespace EEditGold.BlockClasses.Vesa
                 // Capped at 254 so a real gamma never writes 0xFF, which marks "no gamma". A gamma
                 // below 1.0 gives a negative number that wraps when cast to byte.
                 var ygDGamma = Math.Min(254, 100 * fb.Item4 - 100);
-                Data[9] = (byte)(fb.Item5 ? 255 : ygDGamma);
+                Data[9] = (byte)(fb.Item5 ? 255 : Math.Round(ygDGamma));
 
                 // B3
                 var sb = value.Item2;
@@ -818,7 +818,7 @@ namespace EEditGold.BlockClasses.Vesa
                 Data[12] = (byte)(rx >> 2);
                 Data[13] = (byte)(ry >> 2);
                 var rrDGamma = Math.Min(254, 100 * sb.Item4 - 100);
-                Data[14] = (byte)(sb.Item5 ? 255 : rrDGamma);
+                Data[14] = (byte)(sb.Item5 ? 255 : Math.Round(rrDGamma));
                 return;
             }
         }
