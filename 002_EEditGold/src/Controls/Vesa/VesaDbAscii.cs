@@ -6,11 +6,12 @@ namespace EEditGold.Controls.Vesa
 {
     /// <summary>
     /// Panel for a text descriptor (tag 0xFE): up to thirteen characters at Data[5]..Data[17].
+    /// The serial number and product name panels are the same but for their text.
     /// </summary>
     public class VesaDbAscii : ControlDbBase
     {
-        private BoxControl.Grouper grouper1;
-        private Label label1;
+        protected BoxControl.Grouper grouper1;
+        protected Label label1;
         private BoxControl.TextBoxControl tbc1;
         private System.ComponentModel.IContainer components = null;
 
@@ -25,14 +26,23 @@ namespace EEditGold.Controls.Vesa
             DbLoadUp(sender, e);
         }
 
+        /// <summary>
+        /// The descriptor's text.
+        /// </summary>
+        protected virtual string Value
+        {
+            get { return Info.DbDtdAscii; }
+            set { Info.DbDtdAscii = value; }
+        }
+
         protected override void UpdateDisplay()
         {
-            tbc1.Text = Info.DbDtdAscii;
+            tbc1.Text = Value;
         }
 
         public override void UpdateInfo()
         {
-            Info.DbDtdAscii = tbc1.Text;
+            Value = tbc1.Text;
             base.UpdateInfo();
         }
 
