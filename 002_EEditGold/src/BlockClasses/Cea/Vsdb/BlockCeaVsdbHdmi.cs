@@ -381,13 +381,14 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
                     ChangeN(2);
                     index += 2;
                 }
+                if (!_present.Item2) return;
                 var bPresenceByte = 0;
                 if (_present.Item1 && _present.Item2)
                 {
                     // Remembered so the 3D code and the 3D byte count can be patched once the
                     // later fields are known.
                     bPresenceByte = index;
-                    if (_hdmi != null) Data[index] = (byte)Util.SetClrBit(Data[index], 0x80, _hdmi.Item1);
+                    Data[index] = (byte)Util.SetClrBit(0, 0x80, _hdmi?.Item1 == true);
                     // The 3D code is cleared here and written further down once it is known
                     // whether structure-all or mask is present.
                     Data[index] = (byte)(Data[index] & ~0x60);
