@@ -208,7 +208,7 @@ namespace EEditGold.BlockClasses.Cea.Ext
             {
                 // When the block ends at the last descriptor, the getter returns zeros and reads
                 // nothing.
-                if (!(Length > (3 + (4 * NumHdmi3DAd)))) return new Tuple<int, int, int, int>(0x00, 0x00, 0x00, 0x00);
+                if (!(Length > (4 + (4 * NumHdmi3DAd)))) return new Tuple<int, int, int, int>(0x00, 0x00, 0x00, 0x00);
                 var pos = (4 * NumHdmi3DAd) + 4;
                 return new Tuple<int, int, int, int>(Data[pos], Data[pos + 1], Data[pos + 2], Data[pos + 3] >> 4);
             }

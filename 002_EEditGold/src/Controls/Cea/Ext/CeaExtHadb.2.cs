@@ -88,6 +88,9 @@ namespace EEditGold.Controls.Cea.Ext
                         nbc0.ValueAsInt32     = l[i-1].Item2;
                         for (var j = 0; j < 3; j++)
                             ((CheckBox) Util.FindControl(panel2.Controls, "cb" + i + Convert.ToChar(Convert.ToInt16('a') + j))).Visible = true;
+                        ((CheckBox) Util.FindControl(panel2.Controls, "cb" + i + "a")).Checked = l[i-1].Item4.Item1;
+                        ((CheckBox) Util.FindControl(panel2.Controls, "cb" + i + "b")).Checked = l[i-1].Item4.Item2;
+                        ((CheckBox) Util.FindControl(panel2.Controls, "cb" + i + "c")).Checked = l[i-1].Item4.Item3;
                         break;
 
                     case 9:
