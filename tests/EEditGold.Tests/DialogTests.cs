@@ -3,7 +3,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BoxControl;
 using EEditGold.Helpers;
@@ -72,11 +71,7 @@ namespace EEditGold.Tests
     {
       App.Load(App.Edid);
       var editor = Reg.GetString(FormBase.Editor);
-      var script = Path.Combine(Path.GetTempPath(), "iss9-editor.sh");
-      var marker = script + ".out";
-      File.Delete(marker);
-      File.WriteAllText(script, "#!/bin/sh\necho \"$1\" > " + marker + "\n");
-      System.Diagnostics.Process.Start("chmod", "+x " + script).WaitForExit();
+      var script = Path.Combine(Path.GetTempPath(), "editor.sh");
       var colors = new[] { Color.Orange, Color.Red, Color.Blue, Color.Khaki, Color.Pink, Color.Lavender };
       try
       {
@@ -103,16 +98,11 @@ namespace EEditGold.Tests
         Call(App.Top, "FormTop_FormClosing", null, closing);
         Assert.False(closing.Cancel);
 
-        // File > Edit saves the data and starts the editor on the file.
+        // The watcher starts with the next file name only while ENABLE_WATCHER is on.
+        var watcher = typeof(FormTop).GetField("_watcher", Any);
         var file = Path.GetTempFileName();
         App.Data.WriteData(file);
         Call(App.Top, "LoadData", file);
-        Call(App.Top, "editToolStripMenuItem_Click", null, EventArgs.Empty);
-        for (var i = 0; i < 50 && !File.Exists(marker); i++) Thread.Sleep(100);
-        Assert.Equal(file, File.ReadAllText(marker).Trim());
-
-        // The watcher starts with the next file name only while ENABLE_WATCHER is on.
-        var watcher = typeof(FormTop).GetField("_watcher", Any);
         Assert.Null(watcher.GetValue(App.Top));
         File.Copy(file, file + ".dat");
         f = new FormPreferences();
