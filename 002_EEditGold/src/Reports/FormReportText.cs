@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using EEditGold.BlockClasses;
 using EEditGold.BlockClasses.Cea;
+using EEditGold.BlockClasses.Cea.Vsdb;
 using EEditGold.BlockClasses.Vesa;
 using EEditGold.Helpers;
 
@@ -83,7 +84,9 @@ namespace EEditGold.Reports
                         .Select(r => $"{FormBase.Singleton.Inst.CtTable?.GetDisplay(a.GetAfc(r))}, {a.GetChannels(r)} channels").ToArray();
                 case BlockVsdbCea v:
                     var oui = (v.Data[3] << 16) + (v.Data[2] << 8) + v.Data[1];
-                    return new[] { $"OUI: {oui:X6}" + (oui == 0x000C03 ? $"  Physical address: {v.Data[4] >> 4}.{v.Data[4] & 15}.{v.Data[5] >> 4}.{v.Data[5] & 15}" : "") };
+                    if (oui != 0x000C03) return new[] { $"OUI: {oui:X6}" };
+                    var pa = new BlockCeaVsdbHdmi(v.Data, 0, v.Length).Header;
+                    return new[] { $"OUI: {oui:X6}  Physical address: {pa.Item6}.{pa.Item7}.{pa.Rest.Item1}.{pa.Rest.Item2}" };
                 case BlockExtCea x:
                     return new[] { $"Extended tag: {x.Data[1]} ({(EdidData.ExtendedType)x.Data[1]})" };
                 case BlockDtdCea t:
