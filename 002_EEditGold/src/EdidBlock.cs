@@ -130,7 +130,7 @@ namespace EEditGold
                         // must keep its tag/length byte in step with its payload.
                         int iLen = (Lst[i].GetData()[0] & 0x1f) + 1;
 
-                        // Only 122 bytes (4 to 125) are free for data blocks and timings. Any
+                        // Only 122 bytes (4 to 125) are free for data blocks. Any
                         // section that would pass byte 125 is dropped and an Overflow error is
                         // published, while later and smaller sections may still fit.
                         if (iTotalBytes + iLen <= 126)
@@ -152,7 +152,8 @@ namespace EEditGold
 
                         int iLen = 18;
 
-                        if (iTotalBytes + iLen <= 126)
+                        // A timing may also take byte 126, the last before the checksum.
+                        if (iTotalBytes + iLen <= 127)
                         {
                             Buffer.BlockCopy(Lst[i].GetData(), 0, Data, iTotalBytes, iLen);
                             iTotalBytes += iLen;
@@ -302,10 +303,10 @@ namespace EEditGold
             if (bDtdOffSet != 0)
             {
                 // Detailed timings are 18 bytes each and are read only while they end before the
-                // checksum byte at 127. A first byte of zero marks filler, which is skipped.
-                while (bDtdOffSet + 18 < 127)
+                // checksum byte at 127. A pixel clock (bytes 0-1) of zero marks filler, which is skipped.
+                while (bDtdOffSet + 18 <= 127)
                 {
-                    if (Data[bDtdOffSet] != 0)
+                    if (Data[bDtdOffSet] != 0 || Data[bDtdOffSet + 1] != 0)
                     {
                         var bDtd = new BlockDtdCea(_data, bDtdOffSet, 18) {Snmp = new Helpers.Snmp(blkNumber, 8, dtd, 0)};
                         dtd++;

@@ -1012,6 +1012,8 @@ namespace EEditGold
                 {
                     for (var i = 0; i < 128; i++)
                         bbase.Mask[i] = 0;
+                    // The checksum stays at byte 127 wherever the sections end.
+                    if (bbase.Section == SectionType.CeaTail) { bbase.Mask[127] = 1; continue; }
                     for (var i = 0; i < bbase.Length; i++)
                         bbase.Mask[j++] = 1;
                 }

@@ -847,7 +847,7 @@ namespace EEditGold
         {
             if (!tssFilename.Text.Equals("new") && !tssFilename.Text.Equals("") && Persistent.GetBool(EnableWatcher))
             {
-                _watcher = null;
+                CleanUpWatcher();
                 _watcher = new FileSystemWatcher();
                 CreateFileWatcher(Singleton.Inst.FileName);
             }

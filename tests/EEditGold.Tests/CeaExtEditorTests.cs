@@ -78,7 +78,8 @@ namespace EEditGold.Tests
       Assert.IsType<CeaExtRoom>(editor);
       Assert.Equal(10, App.Find<NumberBoxControl>("nbcXmax", editor).ValueAsInt32);
       App.Find<CheckBox>("cbFLW", editor).Checked = true;
-      Assert.Equal(App.Hex("EB 13 E5 8F 00 00 0A 14 1E 28 32 3C"), App.Section(Ext(4)));
+      Box(editor, "nbcCount", 7);
+      Assert.Equal(App.Hex("EB 13 E7 8F 00 00 0A 14 1E 28 32 3C"), App.Section(Ext(4)));
     }
 
     [Fact]

@@ -23,6 +23,8 @@ namespace EEditGold.Tests
       var editor = App.Select(new Snmp(2, 7, 1, 0));
       Assert.IsType<CeaExtHadb>(editor);
       Assert.Equal("9 DSD (One Bit Audio)", App.Find<ComboBox>("cbb2", editor).Text);
+      // The format boxes offer only the codes the block stores.
+      Assert.Equal(new[] { 0, 1, 9 }, App.Find<ComboBox>("cbb1", editor).Items.Cast<string>().Select(i => i.GetLeadingInt()));
       Assert.Equal("1 10.2 channels (TTA Std 2.0)", App.Find<ComboBox>("cbbAcat", editor).Text);
       Assert.Equal(App.Hex(Hadb), App.Section(new Snmp(2, 7, 1, 0)));
 
@@ -32,6 +34,11 @@ namespace EEditGold.Tests
       var cea = App.Data.EdidBuffer.Skip(128).ToArray();
       Assert.Equal(0x03, cea[4 + 7]);
       Assert.Equal(0, cea.Sum(b => b) % 256);
+
+      // Four bytes, without descriptors, is a whole block and opens as it is.
+      App.Load(App.Block(App.VesaHex).Concat(App.Block("02 03 08 00 E3 12 06 00")).ToArray());
+      App.Select(new Snmp(2, 7, 1, 0));
+      Assert.Equal(App.Hex("E3 12 06 00"), App.Section(new Snmp(2, 7, 1, 0)));
     }
 
     [Fact]

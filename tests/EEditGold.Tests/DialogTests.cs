@@ -109,7 +109,12 @@ namespace EEditGold.Tests
         App.Find<CheckBox>("cbEnableWatcher", f).Checked = true;
         Ok(f);
         Call(App.Top, "LoadData", file + ".dat");
-        Assert.NotNull(watcher.GetValue(App.Top));
+        var old = (FileSystemWatcher)watcher.GetValue(App.Top);
+        Assert.NotNull(old);
+        // Save As under a new name ends the old file's watcher.
+        Call(App.Top, "SaveData", file + ".b.dat");
+        Assert.Equal(Path.GetFileName(file + ".b.dat"), ((FileSystemWatcher)watcher.GetValue(App.Top)).Filter);
+        Assert.Throws<ObjectDisposedException>(() => old.EnableRaisingEvents = true);
       }
       finally
       {

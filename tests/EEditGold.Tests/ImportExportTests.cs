@@ -94,6 +94,8 @@ namespace EEditGold.Tests
       Assert.Equal("DIDU", lines[16]);
       Assert.Equal(Edid, lines.Take(16).SelectMany(l => App.Hex(Regex.Replace(l.Substring(11), "..", "$0 "))));
       Import(new FormImportQuantum(), file);
+      File.WriteAllLines(file, lines.Select(l => "XDID" + l.Substring(4).ToLower()));
+      Import(new FormImportQuantum(), file);
     }
 
     [Fact]

@@ -71,6 +71,17 @@ namespace EEditGold.Tests
       CallTop("LoadData", file);
       Assert.Equal(saved, App.Data.EdidBuffer);
       Assert.Equal(new[] { "VESA", "CEA" }, Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+
+      // Six timings after data blocks that end at 18: the last takes bytes 109-126, and the third
+      // has a pixel clock (25.60 MHz) whose low byte is 00.
+      var dtd = " 01 1D 00 72 51 D0 1E 20 6E 28 55 00 50 2D 21 00 00 1E";
+      var cea = App.Block("02 03 13 00 4E 01 02 03 04 05 06 07 08 09 0A 0B 0C 0D 0E" + dtd + dtd + dtd.Replace(" 01 1D", " 00 0A") + dtd + dtd + dtd);
+      App.Load(App.Block(App.VesaHex).Concat(cea).ToArray());
+      CallTop("SaveData", file);
+      CallTop("LoadData", file);
+      Assert.Equal(6, App.Data.LstBlocks[1].Lst.Count(s => s.Section == EdidData.SectionType.CeaDtd));
+      // Bytes 4-126; the native count in byte 3 follows the preference.
+      Assert.Equal(cea.Skip(4).Take(123), App.Data.EdidBuffer.Skip(132).Take(123));
     }
 
     [Fact]
@@ -102,6 +113,11 @@ namespace EEditGold.Tests
       var box = App.Find<BlockBoxControl>("blockBox");
       var mask = (byte[])typeof(BlockBoxControl).GetField("_mask", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
       Assert.Equal(Enumerable.Range(0, 128).Select(i => (byte)(i >= 8 && i < 12 ? 1 : 0)), mask);
+      // After an edit the masks are laid again; the checksum's stays at byte 127.
+      App.Publish(new EventInfoUpdate { Snmp = new Snmp(2, 3, 1, 0), Data = App.Section(new Snmp(2, 3, 1, 0)), Length = 4 });
+      App.Select(new Snmp(2, 9, 1, 0));
+      mask = (byte[])typeof(BlockBoxControl).GetField("_mask", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+      Assert.Equal(new[] { 127 }, Enumerable.Range(0, 128).Where(i => mask[i] == 1));
       Assert.IsType<VesaHead>(App.Select(new Snmp(1, 1, 0, 0)));
       Assert.Null(App.Select(new Snmp(1, 3, 0, 0)));
     }

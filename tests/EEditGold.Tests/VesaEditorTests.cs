@@ -239,6 +239,7 @@ namespace EEditGold.Tests
       e.Timing10 = true;
       e.Timing00 = false;
       Assert.Equal(App.Hex("20 09 80"), e.Data.Take(3));
+      Assert.Equal("1152 x 870 @ 75Hz", e.GetTimingText(27));
     }
 
     [Fact]

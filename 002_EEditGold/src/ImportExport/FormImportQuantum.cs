@@ -21,7 +21,7 @@ namespace EEditGold.ImportExport
         protected override byte[] Read(string filename)
         {
             var edid = new byte[0];
-            foreach (Match m in Regex.Matches(File.ReadAllText(filename), @"^XDID +([0-9A-F]{1,4}) +[0-9A-F]+ +([0-9A-F]+)", RegexOptions.Multiline))
+            foreach (Match m in Regex.Matches(File.ReadAllText(filename), @"^XDID +([0-9A-F]{1,4}) +[0-9A-F]+ +([0-9A-F]+)", RegexOptions.Multiline | RegexOptions.IgnoreCase))
             {
                 var offset = Convert.ToInt32(m.Groups[1].Value, 16);
                 var data = Regex.Matches(m.Groups[2].Value, "..").Cast<Match>().Select(d => Convert.ToByte(d.Value, 16)).ToArray();

@@ -352,7 +352,7 @@ namespace EEditGold.BlockClasses.Vesa
                 case 10:
                     return "1280 x 1024 @ 75Hz";
                 case 27:
-                    return "1132 x 870 @ 75Hz";
+                    return "1152 x 870 @ 75Hz";
                 default:
                     return "";
             }

@@ -18,7 +18,7 @@ namespace EEditGold.BlockClasses.Cea.Ext
         {
             Section = EdidData.SectionType.CeaExt;
             TypeString = "HDMI Audio Data Block";
-            if (Length > 4) return;
+            if (Length >= 4) return;
             // Header byte: the top three bits hold 0xE0 and the low five hold Length - 1, so 0xE3
             // marks three bytes after the header.
             Data[0] = 0xE3;

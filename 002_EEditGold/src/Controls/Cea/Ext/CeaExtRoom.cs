@@ -580,6 +580,7 @@ namespace EEditGold.Controls.Cea.Ext
       this.nbcCount.ValueAsUInt16 = ((ushort)(0));
       this.nbcCount.ValueAsUInt32 = ((uint)(0));
       this.nbcCount.ValueAsUInt64 = ((ulong)(0));
+      this.nbcCount.Leave += new System.EventHandler(this.nbc_Leave);
       // 
       // cbSLD
       // 
