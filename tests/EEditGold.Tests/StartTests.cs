@@ -111,12 +111,12 @@ namespace EEditGold.Tests
       var editor = App.Select(new Snmp(2, 3, 1, 0));
       Assert.IsType<CeaAudio>(editor);
       var box = App.Find<BlockBoxControl>("blockBox");
-      var mask = (byte[])typeof(BlockBoxControl).GetField("_mask", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
-      Assert.Equal(Enumerable.Range(0, 128).Select(i => (byte)(i >= 8 && i < 12 ? 1 : 0)), mask);
+      byte[] Mask() => (byte[])typeof(BlockBoxControl).GetField("_mask", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+      Assert.Equal(Enumerable.Range(0, 128).Select(i => (byte)(i >= 8 && i < 12 ? 1 : 0)), Mask());
       // After an edit the masks are laid again; the checksum's stays at byte 127.
       App.Publish(new EventInfoUpdate { Snmp = new Snmp(2, 3, 1, 0), Data = App.Section(new Snmp(2, 3, 1, 0)), Length = 4 });
       App.Select(new Snmp(2, 9, 1, 0));
-      mask = (byte[])typeof(BlockBoxControl).GetField("_mask", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box);
+      var mask = Mask();
       Assert.Equal(new[] { 127 }, Enumerable.Range(0, 128).Where(i => mask[i] == 1));
       Assert.IsType<VesaHead>(App.Select(new Snmp(1, 1, 0, 0)));
       Assert.Null(App.Select(new Snmp(1, 3, 0, 0)));

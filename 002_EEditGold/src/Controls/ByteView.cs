@@ -27,7 +27,7 @@ namespace EEditGold.Controls
         /// <summary>
         /// Reads a colour, storing its default first when the key is absent.
         /// </summary>
-        private static Color GetColor(string key, Color def)
+        internal static Color GetColor(string key, Color def)
         {
             var reg = FormBase.Singleton.Inst.PersistentReg;
             if (!reg.GetIntT(key).Item2)

@@ -28,10 +28,7 @@ namespace EEditGold.Controls
 
         private void InitColors()
         {
-            var reg = FormBase.Singleton.Inst.PersistentReg;
-            if (!reg.GetIntT(FormBase.DataViewBackGroundColor).Item2)
-                reg.AddInt(FormBase.DataViewBackGroundColor, Color.WhiteSmoke.ToArgb());
-            BackColor = Color.FromArgb(reg.GetInt(FormBase.DataViewBackGroundColor));
+            BackColor = ByteView.GetColor(FormBase.DataViewBackGroundColor, Color.WhiteSmoke);
         }
 
         private void Clear()
