@@ -1014,6 +1014,8 @@ namespace EEditGold
                         bbase.Mask[i] = 0;
                     // The checksum stays at byte 127 wherever the sections end.
                     if (bbase.Section == SectionType.CeaTail) { bbase.Mask[127] = 1; continue; }
+                    // A section that Assemble had no room for gets no mask.
+                    if (j + bbase.Length > (bbase.Section == SectionType.CeaDtd ? 127 : 126)) continue;
                     for (var i = 0; i < bbase.Length; i++)
                         bbase.Mask[j++] = 1;
                 }

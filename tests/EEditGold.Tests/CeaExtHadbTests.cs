@@ -39,6 +39,19 @@ namespace EEditGold.Tests
       App.Load(App.Block(App.VesaHex).Concat(App.Block("02 03 08 00 E3 12 06 00")).ToArray());
       App.Select(new Snmp(2, 7, 1, 0));
       Assert.Equal(App.Hex("E3 12 06 00"), App.Section(new Snmp(2, 7, 1, 0)));
+
+      // A row that no longer fits drops the last timing, and unticking it brings the block back.
+      var dtd = string.Concat(Enumerable.Repeat(" 01 1D 00 72 51 D0 1E 20 6E 28 55 00 50 2D 21 00 00 1E", 6));
+      var full = App.Block(App.VesaHex).Concat(App.Block("02 03 13 00 4A 10 04 03 05 06 07 08 09 0A 0B E3 12 06 00" + dtd)).ToArray();
+      App.Load(full);
+      var row1 = App.Find<CheckBox>("cb10", App.Select(new Snmp(2, 7, 1, 0)));
+      var error = App.Find<StatusStrip>("ssTop").Items["tssError"];
+      row1.Checked = true;
+      Assert.Equal("Error: Block Overflow", error.Text);
+      Assert.Equal(new byte[14], App.Data.EdidBuffer.Skip(128 + 113).Take(14));
+      row1.Checked = false;
+      Assert.Equal("Error: None", error.Text);
+      Assert.Equal(full.Skip(132).Take(123), App.Data.EdidBuffer.Skip(132).Take(123));
     }
 
     [Fact]
