@@ -22,7 +22,7 @@ namespace BoxControl
     private double _maxValue = double.MaxValue;
     private double _minValue = double.MinValue;
     private bool _prefixEmpty = true;
-    private string _pattern;
+    private string _pattern = string.Empty;
 
     private string _snfs;
     private bool _snfsEmpty = true;
@@ -269,16 +269,16 @@ namespace BoxControl
 
       if (_snfs.StartsWith("D", StringComparison.OrdinalIgnoreCase))
         if (x >= 0)
-          Text = ((uint)x).ToString(_snfs, _nfi);
+          Text = ((ulong)x).ToString(_snfs, _nfi);
         else
         {
           x = -x;
-          Text = "-" + ((uint)x).ToString(_snfs, _nfi);
+          Text = "-" + ((ulong)x).ToString(_snfs, _nfi);
         }
       else if (_snfs.StartsWith("X", StringComparison.OrdinalIgnoreCase))
       {
-        // Text is formatted from an int cast; for example 255 with "X4" shows "00FF".
-        Text = ((int)x).ToString(_snfs);
+        // Text is formatted from a long cast; for example 255 with "X4" shows "00FF".
+        Text = ((long)x).ToString(_snfs);
       }
       else if (_snfs.StartsWith("B", StringComparison.OrdinalIgnoreCase))
       {
