@@ -46,7 +46,7 @@ namespace BoxControl
 
     private void TextBoxControlKeyPress(object sender, KeyPressEventArgs e)
     {
-      if (e.Handled)
+      if (e.Handled || _pattern == null)
         return;
       var n = SelectionLength > 0
         ? Text.Substring(0, SelectionStart) + e.KeyChar + Text.Substring(SelectionStart + SelectionLength)
