@@ -21,8 +21,8 @@ namespace EEditGold.BlockClasses.Cea.Ext
             Section = SectionType.CeaExt;
 
             TypeString = "YCbCr 4:2:0 Capability Map";
-            // The constructor writes extended tag 0x0D, while the List setter writes 15.
-            Data[1] = 0x0D;
+            // The constructor writes extended tag 0x0F, matching the 15 the List setter writes.
+            Data[1] = 0x0F;
         }
 
         #endregion
