@@ -18,7 +18,7 @@ namespace EEditGold.BlockClasses.Cea.Ext
             // Writes the default only for blocks of four bytes or fewer, clearing bytes 2..11 to
             // give a 12-byte block.
             if (Length > 4) return;
-            Data[0] = 0xE1;
+            Data[0] = 0xEB;
             Data[1] = 0x13;
             for (var i = 2; i <= 11; ++i) Data[i] = 0x00;
             Length = 12;
