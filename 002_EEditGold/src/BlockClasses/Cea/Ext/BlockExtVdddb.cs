@@ -18,12 +18,12 @@ namespace EEditGold.BlockClasses.Cea.Ext
         //!byte 0
         public int DataLength
         {
-            get {return Data[0] & 0x1f;}
+            get {return (Data[0] & 0x1f) + 1;}
             set
             {
                 Data[0] = (byte)Util.ClrBits(Data[0], 0X1F);
-                // The stored length is one less than the value given, but the getter returns the
-                // stored field unchanged, so writing 8 reads back as 7.
+                // The stored length is one less than the value given, and the getter adds the one
+                // back, so writing 8 reads back as 8.
                 Data[0] = (byte)Util.SetBits(Data[0], ((value-1) & 0x1f));
             }
         }
