@@ -55,6 +55,7 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
                 // as a custom block; the value is still stored.
                 InvalidOui = value.Equals(new Tuple<int, int, int>(0, 0x0c, 3)) ||
                              value.Equals(new Tuple<int, int, int>(0xc4, 0x5d, 0xd8));
+                Parse();
                 _oui = value;
                 Assemble();
                 // Length counts the header byte too, so a length field of 5 gives 6 bytes.
@@ -71,6 +72,7 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
             }
             set
             {
+                Parse();
                 _payload = value;
                 Assemble();
                 Length = (Data[0] & 0x1F) + 1;
