@@ -61,11 +61,11 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
             get
             {
                 Parse();
-                // Bit 0x20 of byte 6 always reads false, although the setter writes it.
+                // Each flag reads the same bit of byte 6 that the setter writes.
                 return new Tuple<bool, bool, bool, bool, bool, bool, bool, Tuple<bool>>(
                     Util.IsBitsSet(Data[6], 0x80),
 					Util.IsBitsSet(Data[6], 0x40),
-					false,
+					Util.IsBitsSet(Data[6], 0x20),
 					Util.IsBitsSet(Data[6], 0x10),
 					Util.IsBitsSet(Data[6], 0x08),
 					Util.IsBitsSet(Data[6], 0x04),
