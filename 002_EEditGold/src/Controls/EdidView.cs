@@ -273,7 +273,8 @@ namespace EEditGold.Controls
             treeView1.Nodes.Clear();
             AddRoot();
             // A freshly loaded data set is shown fully expanded.
-            treeView1.Nodes[0].ExpandAll();
+            if (treeView1.Nodes.Count > 0)
+                treeView1.Nodes[0].ExpandAll();
         }
 
         private void treeView1_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
@@ -282,11 +283,11 @@ namespace EEditGold.Controls
         }
 
         /// <summary>
-        /// The flag holds whichever button was last pressed or released. BeforeSelect reads it.
+        /// The flag is cleared when a button is released. BeforeSelect reads it.
         /// </summary>
         private void treeView1_MouseUp(object sender, MouseEventArgs e)
         {
-            _isRBut = e.Button == MouseButtons.Right;
+            _isRBut = false;
         }
 
         private void treeView1_MouseDown(object sender, MouseEventArgs e)
