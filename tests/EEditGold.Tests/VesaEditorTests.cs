@@ -129,6 +129,9 @@ namespace EEditGold.Tests
       Assert.Equal(App.Hex("02 3A 00 18 51 38 2D 40 58 2C 45 00 50 2D 21 00 00 7E"), App.Section(Vesa(6)));
       Assert.Equal(App.Section(Vesa(6)), Base.Skip(54).Take(18));
       AssertChecksum();
+      // Analog composite shows its serration and sync-on-RGB boxes.
+      App.Raise(App.Find<RadioButton>("rb11", dtd), "Click");
+      Assert.True(App.Find<CheckBox>("cb11", dtd).Visible && App.Find<CheckBox>("cb12", dtd).Visible);
     }
 
     [Fact]

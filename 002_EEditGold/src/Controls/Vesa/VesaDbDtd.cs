@@ -108,10 +108,10 @@ namespace EEditGold.Controls.Vesa {
             cb11.Text = rb11.Checked || rb12.Checked || rb13.Checked ? "Serration" : "V Polarity(+)";
             cb12.Text = rb11.Checked || rb12.Checked ? "Sync on RGB" : rb13.Checked ? "Composite" : "H Polarity(+)";
 
-            // Visibility follows its own rule, separate from the labels. With the first scheme
-            // both boxes are hidden, yet their Checked values are still stored by UpdateInfo.
-            cb11.Visible = (rb12.Checked || rb13.Checked || rb14.Checked);
-            cb12.Visible = (rb12.Checked || rb14.Checked); 
+            // Visibility follows its own rule, separate from the labels. Both boxes are shown
+            // whenever a scheme is selected, and their Checked values are stored by UpdateInfo.
+            cb11.Visible = (rb11.Checked || rb12.Checked || rb13.Checked || rb14.Checked);
+            cb12.Visible = (rb11.Checked || rb12.Checked || rb13.Checked || rb14.Checked); 
         }
         public override void UpdateInfo() {
             // The stored data is erased before all five tuples are rebuilt from the controls. Any
