@@ -206,7 +206,7 @@ namespace EEditGold
                 AddBlock(BlockType.Vesa);
             RefreshChecksum();
             FormBase.Singleton.Inst.EventAggregator.PublishEvent(new EventNewEdid());
-            FormBase.Singleton.Inst.EventAggregator.PublishEvent(new EventModifiedBlock { Data = LstBlocks[0].Data, Mask = _mask });
+            FormBase.Singleton.Inst.EventAggregator.PublishEvent(new EventModifiedBlock { Data = LstBlocks.Count > 0 ? LstBlocks[0].Data : null, Mask = _mask });
         }
 
         /// <summary>
@@ -427,6 +427,8 @@ namespace EEditGold
         /// </summary>
         private void RefreshExtensions()
         {
+            if (LstBlocks.Count == 0)
+                return;
             LstBlocks[0].Data[126] = (byte)(LstBlocks.Count-1);
         }
 
@@ -524,7 +526,6 @@ namespace EEditGold
         /// <returns></returns>
         public bool ReadData(string filename)
         {
-            LstBlocks.Clear();
             // ReSharper disable once InconsistentNaming
             var ll = new List<string>();
             var regex =
@@ -638,6 +639,7 @@ namespace EEditGold
                 indata = new byte[128];
 
             }
+            LstBlocks.Clear();
             LstBlocks = blocks;
             Parse();
             Assemble();

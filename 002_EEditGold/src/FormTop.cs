@@ -274,15 +274,13 @@ namespace EEditGold
         }
 
         /// <summary>
-        /// Reads into the singleton data object, which ReadData empties first, so a failed read
-        /// leaves an empty data set rather than the previous one. On success the filename label
-        /// changes, which restarts the file watcher.
+        /// Reads into the singleton data object; a failed read keeps the previous data. On success
+        /// the filename label changes, which restarts the file watcher.
         /// </summary>
         private void LoadData(string filename)
         {
             // The full file path is stored under this key.
             Persistent.AddString(EdidDataDirectory, filename);
-            Singleton.Inst.EdidData.LstBlocks.Clear();
             if (!Data.ReadData(filename))
             {
                 SetStatus("", Dontchange, Data.ErrorMessage);

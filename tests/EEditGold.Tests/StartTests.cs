@@ -93,9 +93,10 @@ namespace EEditGold.Tests
       var lines = File.ReadAllLines(file);
       lines[5] = "0020 | 00 11 zz";
       File.WriteAllLines(file, lines);
+      var kept = App.Data.EdidBuffer;
       CallTop("LoadData", file);
-      Assert.Empty(App.Data.LstBlocks);
       Assert.Equal("Open Data : line # 6 : invalid", App.Find<StatusStrip>("ssTop").Items["tssError"].Text);
+      Assert.Equal(kept, App.Data.EdidBuffer);
 
       Assert.False(App.Data.ReadData(file + ".missing"));
       App.Data.WriteData(file);
