@@ -7,10 +7,9 @@ namespace PersistentByREG
     public class PersistentByReg : PresistentBase.PersistentBase
     {
         /// <summary>
-        /// Static, so every instance shares one registry handle, and the most recently constructed
-        /// instance decides which subkey all of them read and write.
+        /// Each instance holds its own registry handle for the subkey given at construction.
         /// </summary>
-        private static RegistryAccess _registry;
+        private readonly RegistryAccess _registry;
 
         public PersistentByReg(string path)
         {

@@ -29,6 +29,11 @@ namespace EEditGold.Tests
       Assert.Equal(-42, again.GetInt("I"));
       Assert.True(again.GetBool("B"));
       Assert.True(again.GetIntT("I").Item2);
+
+      // An instance for another key does not take this one's key over.
+      new PersistentByReg(Path + " Other");
+      reg.AddString("S", "again");
+      Assert.Equal("again", new PersistentByReg(Path).GetString("S"));
     }
 
     [Fact]
