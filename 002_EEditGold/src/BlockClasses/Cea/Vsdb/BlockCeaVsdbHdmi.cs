@@ -54,6 +54,7 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
 
             _lstHdmiVicList = new List<Tuple<int, string>>();
             _lst3DStructureList = new List<Tuple<int, int, int, int>>();
+            Parse();
         }
 
 

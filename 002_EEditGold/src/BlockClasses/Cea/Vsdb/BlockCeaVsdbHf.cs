@@ -36,6 +36,7 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
             Section = SectionType.CeaCustom;
 
             TypeString = "VSDB HF";
+            Parse();
         }
 
 
