@@ -26,8 +26,8 @@ namespace EEditGold.BlockClasses.Cea.Ext
         /// </summary>
         private void Assemble()
         {
-            // 224 sets the top three header bits to 0b111. Line 342 adds Length - 1 to the low
-            // five bits.
+            // 224 sets the top three header bits to 0b111. The end of this method adds Length - 1
+            // to the low five bits.
             Data[0] = 224;
             Data[1] = 32;
             // The VSI data count goes in the top three bits of byte 2, so only counts 0..7 fit.
