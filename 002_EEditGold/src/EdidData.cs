@@ -126,7 +126,7 @@ namespace EEditGold
         public int BlockCount => FormBase.Singleton.Inst.EdidData.LstBlocks.Count;
         private bool IsReading { get; set; } = false;
 
-        private readonly byte[] _mask = new byte[128];
+        private readonly byte[] _mask = new byte[BytesPerBlock];
 
         public string ErrorMessage="";
 
@@ -596,7 +596,7 @@ namespace EEditGold
 
             lineNr = 4;
             var cnt = 0;
-            var indata = new byte[128];
+            var indata = new byte[BytesPerBlock];
             var blocks = new List<EdidBlock>();
 
             foreach (var ssa in ll.Select(t => t.Trim().Split(new[] {' ', '\t'}, StringSplitOptions.RemoveEmptyEntries))
@@ -632,11 +632,11 @@ namespace EEditGold
                     return false;
                 }
                 lineNr++;
-                if (cnt != 128) continue;
+                if (cnt != BytesPerBlock) continue;
                 var block = new EdidBlock { Data = indata };
                 blocks.Add(block);
                 cnt = 0;
-                indata = new byte[128];
+                indata = new byte[BytesPerBlock];
 
             }
             LstBlocks.Clear();
@@ -1012,7 +1012,7 @@ namespace EEditGold
                 int j = 0;
                 foreach (BlockBase bbase in block.Lst)
                 {
-                    for (var i = 0; i < 128; i++)
+                    for (var i = 0; i < BytesPerBlock; i++)
                         bbase.Mask[i] = 0;
                     // The checksum stays at byte 127 wherever the sections end.
                     if (bbase.Section == SectionType.CeaTail) { bbase.Mask[127] = 1; continue; }
