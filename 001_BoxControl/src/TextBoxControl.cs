@@ -17,7 +17,7 @@ namespace BoxControl
 
     public TextBoxControl()
     {
-      Leave += TexTBoxControlLeave;
+      Leave += TextBoxControlLeave;
       KeyPress += TextBoxControlKeyPress;
       KeyDown += TextBoxControlKeyDown;
     }
@@ -57,7 +57,7 @@ namespace BoxControl
       e.Handled = !rgx.IsMatch(n) || rgx.Match(n).Length != n.Length;
     }
 
-    private void TexTBoxControlLeave(object sender, EventArgs e)
+    private void TextBoxControlLeave(object sender, EventArgs e)
     {
       LeaveBox();
     }
