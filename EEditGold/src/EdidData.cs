@@ -639,7 +639,6 @@ namespace EEditGold
                 indata = new byte[BytesPerBlock];
 
             }
-            LstBlocks.Clear();
             LstBlocks = blocks;
             Parse();
             Assemble();
