@@ -233,8 +233,9 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
             _deepColor = new Tuple<bool, bool, bool, bool, bool, bool, bool>((Data[0] & 31) > 5, Util.IsBitsSet(Data[6], 0x40), Util.IsBitsSet(Data[6], 0x20), Util.IsBitsSet(Data[6], 0x10), Util.IsBitsSet(Data[6], 0x80), Util.IsBitsSet(Data[6], 0x08), Util.IsBitsSet(Data[6], 0x01));
             // Byte 7 stores the TMDS clock in steps of 5, so 60 reads as 300.
             _max = new Tuple<bool, int>((Data[0] & 31) > 6, Data[7] * 5);
-            var hasPresent = (Data[0] & 31) > 7;
-            _present = new Tuple<bool, bool, bool, bool, bool, bool, bool, Tuple<bool>>(hasPresent, hasPresent && (Data[8] & 0x20) != 0, hasPresent && (Data[8] & 0x80) != 0, hasPresent && (Data[8] & 0x40) != 0, hasPresent && (Data[8] & 0x08) != 0, hasPresent && (Data[8] & 0x04) != 0, hasPresent && (Data[8] & 0x02) != 0, Tuple.Create(hasPresent && (Data[8] & 0x01) != 0));
+            // Byte 8's flags count only when the length field reaches it.
+            var present = (Data[0] & 31) > 7 ? Data[8] : 0;
+            _present = new Tuple<bool, bool, bool, bool, bool, bool, bool, Tuple<bool>>((Data[0] & 31) > 7, (present & 0x20) != 0, (present & 0x80) != 0, (present & 0x40) != 0, (present & 0x08) != 0, (present & 0x04) != 0, (present & 0x02) != 0, Tuple.Create((present & 0x01) != 0));
             var index = 9;
             _latency = null;
             if (_present.Item3)
