@@ -110,8 +110,7 @@ namespace EEditGold.Controls.Vesa {
 
             // Visibility follows its own rule, separate from the labels. Both boxes are shown
             // whenever a scheme is selected, and their Checked values are stored by UpdateInfo.
-            cb11.Visible = (rb11.Checked || rb12.Checked || rb13.Checked || rb14.Checked);
-            cb12.Visible = (rb11.Checked || rb12.Checked || rb13.Checked || rb14.Checked); 
+            cb11.Visible = cb12.Visible = (rb11.Checked || rb12.Checked || rb13.Checked || rb14.Checked);
         }
         public override void UpdateInfo() {
             // The stored data is erased before all five tuples are rebuilt from the controls. Any
