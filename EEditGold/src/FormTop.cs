@@ -119,8 +119,6 @@ namespace EEditGold
             Singleton.Inst.Top = this;
             Singleton.Inst.EdidData = new EdidData();
 
-            InitColors();
-
             InitNew();
 
             // Defaults are written only when a key is absent, so values the user has already set
@@ -135,13 +133,6 @@ namespace EEditGold
             Singleton.Inst.FileName = "";
 
             RefreshMenu();
-        }
-
-        private void InitColors()
-        {
-            Singleton.Inst.EventAggregator.PublishEvent(new EventByteViewDefaults());
-            Singleton.Inst.EventAggregator.PublishEvent(new EventDataViewDefaults());
-            Singleton.Inst.EventAggregator.PublishEvent(new EventTreeViewDefaults());
         }
 
         /// <summary>

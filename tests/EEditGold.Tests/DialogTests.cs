@@ -87,12 +87,22 @@ namespace EEditGold.Tests
         Assert.False(Reg.GetBool(FormBase.ConfirmExit));
         Assert.False(Reg.GetBool(FormBase.ConfirmDbSwitch));
         Assert.Equal(script, Reg.GetString(FormBase.Editor));
-        Assert.Equal(Color.Red.ToArgb(), Reg.GetInt(FormBase.ByteViewHightLightColor));
         var box = App.Find<BlockBoxControl>("blockBox");
         Assert.Equal(colors.Take(4).Select(c => c.ToArgb()), new[] { "HighLight", "HighLightText", "NonHighLightText" }
           .Select(n => ((SolidBrush)typeof(BlockBoxControl).GetField(n, Any).GetValue(box)).Color.ToArgb()).Concat(new[] { box.BackColor.ToArgb() }));
         Assert.Equal(Color.Pink.ToArgb(), App.Find<TreeView>("treeView1").BackColor.ToArgb());
         Assert.Equal(Color.Lavender.ToArgb(), App.Find<Control>("dataView1").BackColor.ToArgb());
+
+        // A restart (a new FormTop, on its own event hub) keeps the stored colours.
+        var hub = typeof(FormBase.Singleton).GetField("EventAggregator");
+        var inst = FormBase.Singleton.Inst;
+        var (events, data) = (hub.GetValue(inst), inst.EdidData);
+        hub.SetValue(inst, new EventAggregator.EventAggregator());
+        var again = new FormTop();
+        hub.SetValue(inst, events);
+        (inst.Top, inst.EdidData) = (App.Top, data);
+        Assert.Equal(Color.Pink.ToArgb(), App.Find<TreeView>("treeView1", again).BackColor.ToArgb());
+        Assert.Equal(Color.Red.ToArgb(), Reg.GetInt(FormBase.ByteViewHightLightColor));
 
         var closing = new FormClosingEventArgs(CloseReason.UserClosing, false);
         Call(App.Top, "FormTop_FormClosing", null, closing);
