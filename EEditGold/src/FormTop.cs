@@ -270,8 +270,7 @@ namespace EEditGold
         /// </summary>
         private void LoadData(string filename)
         {
-            // The full file path is stored under this key.
-            Persistent.AddString(EdidDataDirectory, filename);
+            Persistent.AddString(EdidDataDirectory, Path.GetDirectoryName(filename));
             if (!Data.ReadData(filename))
             {
                 SetStatus("", Dontchange, Data.ErrorMessage);

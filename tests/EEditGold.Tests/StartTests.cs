@@ -70,6 +70,7 @@ namespace EEditGold.Tests
       CallTop("newToolStripMenuItem_Click", null, EventArgs.Empty);
       CallTop("LoadData", file);
       Assert.Equal(saved, App.Data.EdidBuffer);
+      Assert.Equal(Path.GetDirectoryName(file), FormBase.Singleton.Inst.PersistentReg.GetString("EDID_DATA_DIRECTORY"));
       Assert.Equal(new[] { "VESA", "CEA" }, Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
 
       // Six timings after data blocks that end at 18: the last takes bytes 109-126, and the third
