@@ -520,12 +520,12 @@ namespace EEditGold
 
             foreach (var b in Lst)
             {
-                // Byte 2 becomes 4 plus the total length of all data blocks, which marks the start
-                // of the first timing. A video block of length byte 0x41 and an audio block of
-                // 0x23 give 4+2+4 = 10.
+                // Byte 2 becomes 4 plus the total length of the data blocks that fit before byte
+                // 126 (Assemble's room rule), which marks the start of the first timing. A video
+                // block of length byte 0x41 and an audio block of 0x23 give 4+2+4 = 10.
                 if (b.Section == EdidData.SectionType.CeaHead)
                     Data[2] = 0x04;
-                else if (b.Section != EdidData.SectionType.CeaDtd && b.Section != EdidData.SectionType.CeaTail)
+                else if (b.Section != EdidData.SectionType.CeaDtd && b.Section != EdidData.SectionType.CeaTail && Data[2] + (b.Data[0] & 0x1f) + 1 <= 126)
                     Data[2] += (byte)((b.Data[0] & 0x1f) + 1);
             }
         }

@@ -8,6 +8,7 @@ using EEditGold.BlockClasses.Cea.Vsdb;
 using EEditGold.Controls;
 using EEditGold.Controls.Cea;
 using EEditGold.Controls.Cea.Vsdb;
+using EEditGold.Events;
 using EEditGold.Helpers;
 using Xunit;
 
@@ -70,6 +71,16 @@ namespace EEditGold.Tests
       Assert.Equal(App.Hex("23 09 07 07"), App.Section(new Snmp(2, 3, 1, 0)));
       Assert.Equal(0x22, App.Data.LstBlocks[1].Data[2]);
       AssertChecksum();
+
+      // In a block whose data blocks fill bytes 4-123, byte 2 counts only the blocks written: an
+      // added audio block and the grown last one find no room.
+      var vid = " 5F" + string.Concat(Enumerable.Repeat(" 10", 31));
+      App.Load(App.Block(App.VesaHex).Concat(App.Block("02 03 7C 00" + vid + vid + vid + " 53" + vid.Substring(3, 57) + " 23 09 07 07")).ToArray());
+      App.Publish(new EventNodeAction { action = EventNodeAction.Action.AddSubType, Arg1 = 1, SectionType = EdidData.SectionType.CeaAudio });
+      Assert.Equal(0x7C, App.Data.LstBlocks[1].Data[2]);
+      Assert.Equal("Error: Block Overflow", App.Find<StatusStrip>("ssTop").Items["tssError"].Text);
+      App.Raise(Get<CheckBox>(App.Select(new Snmp(2, 3, 1, 0)), "cbEn2"), "Click");
+      Assert.Equal(0x78, App.Data.LstBlocks[1].Data[2]);
     }
 
     [Fact]
