@@ -135,6 +135,7 @@ namespace EEditGold
                         // published, while later and smaller sections may still fit.
                         if (iTotalBytes + iLen <= 126)
                         {
+                            Lst[i].Offset = iTotalBytes;
                             Buffer.BlockCopy(Lst[i].GetData(), 0, Data, iTotalBytes, iLen);
                             iTotalBytes += iLen;
                         }
@@ -155,6 +156,7 @@ namespace EEditGold
                         // A timing may also take byte 126, the last before the checksum.
                         if (iTotalBytes + iLen <= 127)
                         {
+                            Lst[i].Offset = iTotalBytes;
                             Buffer.BlockCopy(Lst[i].GetData(), 0, Data, iTotalBytes, iLen);
                             iTotalBytes += iLen;
                         }

@@ -272,6 +272,7 @@ namespace EEditGold
             {
                 r.Assemble(r.Type);
             }
+            AdjustMasks();
             RefreshChecksum();
         }
 
@@ -996,7 +997,6 @@ namespace EEditGold
             Buffer.BlockCopy(e.Data,0,block.Data,0,e.Length); //update the edidchunk for the blockbase
             block.Length = e.Length;
             Assemble();
-            AdjustMasks();
             FormBase.Singleton.Inst.EventAggregator.PublishEvent(new EventModifiedBlock {Data = LstBlocks[tpl.Item1].Data,Mask = LstBlocks[tpl.Item1].Lst[tpl.Item2].Mask});
         }
 

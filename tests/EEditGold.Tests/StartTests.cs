@@ -122,6 +122,10 @@ namespace EEditGold.Tests
       Assert.Equal(new[] { 127 }, Enumerable.Range(0, 128).Where(i => mask[i] == 1));
       Assert.IsType<VesaHead>(App.Select(new Snmp(1, 1, 0, 0)));
       Assert.Null(App.Select(new Snmp(1, 3, 0, 0)));
+      // A section that loading moved is highlighted where it now stands.
+      App.Load(App.Block(App.VesaHex).Concat(App.Block(DialogTests.VsdbFirstHex)).ToArray());
+      App.Select(new Snmp(2, 5, 1, 0));
+      Assert.Equal(Enumerable.Range(0, 128).Select(i => (byte)(i >= 11 && i < 17 ? 1 : 0)), Mask());
     }
 
     [Fact]

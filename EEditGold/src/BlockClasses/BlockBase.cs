@@ -27,9 +27,9 @@ namespace EEditGold.BlockClasses
         public int Length { get; set; }
 
         /// <summary>
-        /// Where the section starts in its block.
+        /// Where the section starts in its block; Assemble sets it where it writes the section.
         /// </summary>
-        public int Offset { get; }
+        public int Offset { get; set; }
 
         public byte[] Mask = new byte[BlockSize];
 
