@@ -73,14 +73,12 @@ namespace EEditGold
             if (FormBase.Singleton.Inst.IsReading) 
                 return;
 
+            AssignType();
             // A base block begins with 0x00 0xFF, and a CEA extension begins with tag 0x02.
             if (Data[0] == 0x00 && Data[1] == 0xFF)
                 ParseVesa();
             if (Data[0] == 0x02)
-            {
                 ParseCea(blkNumber);
-                Type = EdidData.BlockType.Cea;
-            }
         }
 
         /// <summary>
@@ -89,6 +87,10 @@ namespace EEditGold
         /// <param name="type"></param>
         public void Assemble(EdidData.BlockType type)
         {
+            // A block of a kind that has no sections, and so no editor, keeps its bytes as read.
+            if (Lst.Count == 0)
+                return;
+
             // The block is cleared first so bytes that no section covers, such as padding after
             // the last timing, end up zero.
             for (int i = 0; i < 128; i++)

@@ -1007,7 +1007,7 @@ namespace EEditGold
         {
             foreach (EdidBlock block in LstBlocks)
             {
-                if (block.Lst[0].Section != SectionType.CeaHead) continue;
+                if (block.Type != BlockType.Cea) continue;
                 int j = 0;
                 foreach (BlockBase bbase in block.Lst)
                 {

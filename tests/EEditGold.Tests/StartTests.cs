@@ -83,6 +83,14 @@ namespace EEditGold.Tests
       Assert.Equal(6, App.Data.LstBlocks[1].Lst.Count(s => s.Section == EdidData.SectionType.CeaDtd));
       // Bytes 4-126; the native count in byte 3 follows the preference.
       Assert.Equal(cea.Skip(4).Take(123), App.Data.EdidBuffer.Skip(132).Take(123));
+
+      // A third block of a kind that has no editor opens with the others and is saved as read.
+      var other = App.Block("70 12 34 56 78 9A");
+      App.Load(App.Edid.Concat(other).ToArray());
+      CallTop("SaveData", file);
+      CallTop("LoadData", file);
+      Assert.Equal(new[] { "VESA", "CEA" }, Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+      Assert.Equal(other, App.Data.EdidBuffer.Skip(256));
     }
 
     [Fact]
