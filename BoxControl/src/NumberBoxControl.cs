@@ -486,10 +486,12 @@ namespace BoxControl
     {
       if (e.Handled) return;
 
-      // When the box is empty or fully selected, it resets to just the prefix and suffix before
-      // the typed character is inserted.
+      // When the box is empty or fully selected, a character the pattern accepts replaces the
+      // text between prefix and suffix; a rejected one leaves the text as it is.
       if (string.IsNullOrEmpty(Text) || SelectionLength == Text.Length)
       {
+        e.Handled = !System.Text.RegularExpressions.Regex.IsMatch(_prefix + e.KeyChar + _suffix, _pattern);
+        if (e.Handled) return;
         Text = _prefix + _suffix;
         SelectionStart = _prefixEmpty ? 0 : _prefix.Length;
       }

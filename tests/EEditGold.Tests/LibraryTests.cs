@@ -100,8 +100,10 @@ namespace EEditGold.Tests
       box.ValueAsInt32 = 171;
       Assert.Equal("0xABh", box.Text);
 
-      box.Text = "0xh";
-      box.SelectionStart = 2;
+      // A rejected key leaves a fully selected text as it is; an accepted one replaces it.
+      box.SelectAll();
+      Assert.False(box.Press('x'));
+      Assert.Equal("0xABh", box.Text);
       Assert.True(box.Press('f'));
       Assert.False(box.Press('g'));
       Assert.True(box.Press('1'));
