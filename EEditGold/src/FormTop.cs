@@ -636,8 +636,8 @@ namespace EEditGold
         }
 
         /// <summary>
-        /// Writes the label directly and does not go through StatusError. _statusError therefore
-        /// keeps its previous value, and the green "None" state is used only here.
+        /// Writes the label directly, so the green "None" state is used only here. "None" also
+        /// clears _statusError, so an earlier error does not come back with a later status change.
         /// </summary>
         public void OnEventHandler(EventError e)
         {
@@ -648,6 +648,7 @@ namespace EEditGold
             }
             else
             {
+                _statusError = "";
                 tssError.Text = "Error: None";
                 tssError.BackColor = Color.LightGreen;
             }

@@ -104,8 +104,14 @@ namespace EEditGold.Tests
       File.WriteAllLines(file, lines);
       var kept = App.Data.EdidBuffer;
       CallTop("LoadData", file);
-      Assert.Equal("Open Data : line # 6 : invalid", App.Find<StatusStrip>("ssTop").Items["tssError"].Text);
+      string Error() => App.Find<StatusStrip>("ssTop").Items["tssError"].Text;
+      Assert.Equal("Open Data : line # 6 : invalid", Error());
       Assert.Equal(kept, App.Data.EdidBuffer);
+      // A CEA edit shows "Error: None"; File > New then brings no earlier error back.
+      App.Publish(new EventInfoUpdate { Snmp = new Snmp(2, 3, 1, 0), Data = App.Section(new Snmp(2, 3, 1, 0)), Length = 4 });
+      Assert.Equal("Error: None", Error());
+      Click("newToolStripMenuItem");
+      Assert.Equal("", Error());
 
       Assert.False(App.Data.ReadData(file + ".missing"));
       App.Data.WriteData(file);
