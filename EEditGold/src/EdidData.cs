@@ -562,7 +562,7 @@ namespace EEditGold
             }
             catch (Exception ex)
             {
-                ErrorMessage = @"Failed Write Data : " + ex.Message + @" : " + Path.GetFileName(filename);
+                ErrorMessage = @"Failed Read Data : " + ex.Message + @" : " + Path.GetFileName(filename);
                 sr?.Close();
                 return false;
             }
@@ -591,7 +591,7 @@ namespace EEditGold
 
             if (!ll[0].Contains("00 FF FF FF FF FF FF 00"))
             {
-                ErrorMessage = $@"Failed Read Data : line #{lineNr + 3} : fixed header pattern invalid";
+                ErrorMessage = @"Failed Read Data : line #4 : fixed header pattern invalid";
                 return false;
             }
 

@@ -114,10 +114,16 @@ namespace EEditGold.Tests
       Assert.Equal("", Error());
 
       Assert.False(App.Data.ReadData(file + ".missing"));
+      Assert.StartsWith("Failed Read Data : ", App.Data.ErrorMessage);
       App.Data.WriteData(file);
       File.WriteAllLines(file, File.ReadAllLines(file).Take(10));
       Assert.False(App.Data.ReadData(file));
       Assert.Equal("Failed Read Data : Byte count < 128 bytes", App.Data.ErrorMessage);
+      App.Load(App.Edid);
+      App.Data.WriteData(file);
+      File.WriteAllLines(file, File.ReadAllLines(file).Select(l => l.Replace("00 FF FF FF", "00 FF FF FE")));
+      Assert.False(App.Data.ReadData(file));
+      Assert.Equal("Failed Read Data : line #4 : fixed header pattern invalid", App.Data.ErrorMessage);
     }
 
     [Fact]
