@@ -256,9 +256,6 @@ namespace EEditGold
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // The old watcher is released before loading, so loading the new file cannot
-                // trigger a reload prompt for the old one.
-                CleanUpWatcher();
                 LoadData(openFileDialog1.FileName);
             }
             RefreshMenu();

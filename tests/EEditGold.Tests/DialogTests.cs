@@ -130,6 +130,24 @@ namespace EEditGold.Tests
         Call(App.Top, "SaveData", file + ".b.dat");
         Assert.Equal(Path.GetFileName(file + ".b.dat"), ((FileSystemWatcher)watcher.GetValue(App.Top)).Filter);
         Assert.Throws<ObjectDisposedException>(() => old.EnableRaisingEvents = true);
+        // A failed Open keeps watching the file still open.
+        old = (FileSystemWatcher)watcher.GetValue(App.Top);
+        File.WriteAllText(file + ".bad.dat", "bad");
+        using (var timer = new Timer { Interval = 50 })
+        {
+          timer.Tick += (s, e) =>
+          {
+            var dlg = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Modal);
+            if (dlg == null) return;
+            timer.Stop();
+            dlg.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.Text == "").Text = file + ".bad.dat";
+            dlg.Controls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+          };
+          timer.Start();
+          Call(App.Top, "OpenData");
+        }
+        Assert.StartsWith("Failed Read Data", App.Data.ErrorMessage);
+        Assert.Same(old, watcher.GetValue(App.Top));
       }
       finally
       {
