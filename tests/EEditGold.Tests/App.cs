@@ -118,6 +118,11 @@ namespace EEditGold.Tests
       "01 1D 00 72 51 D0 1E 20 6E 28 55 00 50 2D 21 00 00 1E";
 
     /// <summary>
+    /// A CEA block whose HDMI VSDB (1.2.3.4) comes before its video and audio blocks.
+    /// </summary>
+    public const string VsdbFirstHex = "02 03 11 00 65 03 0C 00 12 34 42 10 04 23 09 07 07";
+
+    /// <summary>
     /// A known EDID of two blocks: VESA and CEA.
     /// </summary>
     public static byte[] Edid => Block(VesaHex).Concat(Block(CeaHex)).ToArray();

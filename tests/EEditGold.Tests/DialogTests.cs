@@ -36,11 +36,6 @@ namespace EEditGold.Tests
       "02 03 1A F1 43 90 04 03 23 09 07 07 83 01 00 00 66 D8 5D C4 01 78 80 E2 00 4A " +
       "01 1D 00 72 51 D0 1E 20 6E 28 55 00 50 2D 21 00 00 1E";
 
-    /// <summary>
-    /// A CEA block whose HDMI VSDB (1.2.3.4) comes before its video and audio blocks.
-    /// </summary>
-    public const string VsdbFirstHex = "02 03 11 00 65 03 0C 00 12 34 42 10 04 23 09 07 07";
-
     [Fact]
     public void TextReportHoldsTheDecodedValuesInTreeOrder()
     {
@@ -204,7 +199,7 @@ namespace EEditGold.Tests
 
       // A VSDB read first is written after the video and audio blocks, and moves on when the
       // video block grows.
-      App.Load(App.Block(App.VesaHex).Concat(App.Block(VsdbFirstHex)).ToArray());
+      App.Load(App.Block(App.VesaHex).Concat(App.Block(App.VsdbFirstHex)).ToArray());
       Assert.Equal("Block: 2\nOffset in EDID: 143 (0x8F)\nOffset in block: 15 (0x0F)\nPhysical address: 1.2.3.4",
         Text(new FormSpaLocation(), "lblLocation"));
       App.Publish(new Events.EventInfoUpdate { Snmp = new Snmp(2, 2, 1, 0), Data = App.Hex("43 10 04 05"), Length = 4 });

@@ -119,7 +119,6 @@ namespace EEditGold.Tests
       File.WriteAllLines(file, File.ReadAllLines(file).Take(10));
       Assert.False(App.Data.ReadData(file));
       Assert.Equal("Failed Read Data : Byte count < 128 bytes", App.Data.ErrorMessage);
-      App.Load(App.Edid);
       App.Data.WriteData(file);
       File.WriteAllLines(file, File.ReadAllLines(file).Select(l => l.Replace("00 FF FF FF", "00 FF FF FE")));
       Assert.False(App.Data.ReadData(file));
@@ -143,7 +142,7 @@ namespace EEditGold.Tests
       Assert.IsType<VesaHead>(App.Select(new Snmp(1, 1, 0, 0)));
       Assert.Null(App.Select(new Snmp(1, 3, 0, 0)));
       // A section that loading moved is highlighted where it now stands.
-      App.Load(App.Block(App.VesaHex).Concat(App.Block(DialogTests.VsdbFirstHex)).ToArray());
+      App.Load(App.Block(App.VesaHex).Concat(App.Block(App.VsdbFirstHex)).ToArray());
       App.Select(new Snmp(2, 5, 1, 0));
       Assert.Equal(Enumerable.Range(0, 128).Select(i => (byte)(i >= 11 && i < 17 ? 1 : 0)), Mask());
     }
