@@ -92,6 +92,15 @@ namespace EEditGold.Tests
       Assert.Equal(App.Hex("E6 14 62 01 20 40 C0"), App.Section(Ext(5)));
       Assert.Equal(2, App.Find<NumberBoxControl>("nbc100", editor).ValueAsInt32);
       Assert.False(App.Find<CheckBox>("cb101", editor).Checked);
+
+      // A four-byte block opens as it is, and its only entry can be removed.
+      App.Load(App.Block(App.VesaHex).Concat(App.Block("02 03 08 00 E3 14 21 03")).ToArray());
+      editor = App.Select(Ext(1));
+      Assert.Equal(3, App.Find<NumberBoxControl>("nbc200", editor).ValueAsInt32);
+      Assert.Equal(App.Hex("E3 14 21 03"), App.Section(Ext(1)));
+      App.Find<CheckBox>("cb100", editor).Checked = false;
+      Assert.Equal(App.Hex("E1 14"), App.Section(Ext(1)));
+      Assert.False(App.Find<CheckBox>("cb100", editor).Checked);
     }
 
     [Fact]

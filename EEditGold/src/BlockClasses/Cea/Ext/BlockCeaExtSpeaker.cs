@@ -16,7 +16,7 @@ namespace EEditGold.BlockClasses.Cea.Ext
         {
             Section = EdidData.SectionType.CeaExt;
             TypeString = "Speaker Location Data Block";
-            if (Length > 4) return;
+            if (Length >= 4) return;
             Data[0] = 0xE1;
             Data[1] = 0x14;
         }
@@ -68,7 +68,6 @@ namespace EEditGold.BlockClasses.Cea.Ext
             set
             {
                 var pos = 2;
-                // An empty list writes nothing and leaves the old header and Length.
                 foreach (var s in value)
                 {
                     // Item3 is added unmasked, so values above 31 corrupt the flag bits.
@@ -87,13 +86,13 @@ namespace EEditGold.BlockClasses.Cea.Ext
                         Data[pos] = FloatToByte(s.Item5.Item3);
                         pos++;
                     }
-                    // The header is clamped to 31, and Overflow records when the real length went
-                    // beyond it.
-                    Data[0] = (byte) (224 + Math.Min(31, pos - 1));
-                    Overflow = pos - 1 > 31;
-                    Data[1] = 0x14;
-                    Length = pos;
                 }
+                // The header is clamped to 31, and Overflow records when the real length went
+                // beyond it.
+                Data[0] = (byte) (224 + Math.Min(31, pos - 1));
+                Overflow = pos - 1 > 31;
+                Data[1] = 0x14;
+                Length = pos;
             }
         }
 
