@@ -113,6 +113,16 @@ namespace EEditGold.Tests
       Assert.Equal(2, App.Find<NumberBoxControl>("Type1", editor).ValueAsInt32);
       Box(editor, "AdditionalVSIF", 3);
       Assert.Equal(App.Hex("EA 20 20 03 5A 02 21 D8 5D C4 07"), App.Section(Ext(6)));
+
+      // An edit refused as too big leaves the block and the boxes as they were.
+      const string sid = " E2 01 02 03 04 05 06 07";
+      var idb = "FC 20 00 00" + sid + sid + sid + " 02";
+      App.Load(App.Block(App.VesaHex).Concat(App.Block("02 03 21 00 " + idb)).ToArray());
+      editor = App.Select(Ext(1));
+      Assert.Equal(0, Box(editor, "SIDLength4", 7).ValueAsInt32);
+      Assert.Equal(App.Hex(idb), App.Section(Ext(1)));
+      Box(editor, "SIDData1_1", 0x55);
+      Assert.Equal(App.Hex("FC 20 00 00 E2 55 02 03 04 05 06 07" + sid + sid + " 02"), App.Section(Ext(1)));
     }
 
     [Fact]

@@ -101,9 +101,8 @@ namespace EEditGold.Controls.Cea.Ext
                 _info.svifd = lstSvifd;
             }
 
-            // If the rebuilt block is too large, the warning shows and the refresh is skipped.
-            // _info.svifd has already been replaced at this point, so the oversized list stays in
-            // the model.
+            // If the rebuilt block is too large, the warning shows and the block is put back as it
+            // was.
             if (OverflowCheck()) return;
 
             UpdateInfo();
@@ -159,9 +158,8 @@ namespace EEditGold.Controls.Cea.Ext
                 }
             }
 
-            // Unlike the checkbox handler, an overflow here returns before the list is stored
-            // again. The entries were already replaced inside the live list, though, so the model
-            // is updated either way.
+            // The entries were already replaced inside the live list; on an overflow the block is
+            // put back as it was, which undoes them.
             if (OverflowCheck()) return;
 
             _info.svifd = lstSvifd;
@@ -172,11 +170,18 @@ namespace EEditGold.Controls.Cea.Ext
 
         private bool OverflowCheck()
         {
-            // Returns true when the block exceeds its allowed size. The warning label follows that
-            // result, so it also hides again once the size is back in range.
+            // Returns true when the block exceeds its allowed size, and then reads the block again
+            // as last stored and shows it, so the refused edit changes neither the model nor the
+            // boxes. The warning label follows that result, so it also hides again once the size
+            // is back in range.
             bool res = !_info.IsSizeOk();
             Warning.Visible = res;
-            return res;
+            if (!res) return false;
+            var blk = FormBase.Singleton.Inst.EdidData.FindBlock(Snmp);
+            var block = FormBase.Singleton.Inst.EdidData.LstBlocks[blk.Item1].Lst[blk.Item2];
+            _info = new BlockCeaExtIdb(block.Data, 0, block.Length, false) { Snmp = Snmp };
+            UpdateDisplay();
+            return true;
         }
 
         private void SVSData_Leave(object sender, EventArgs e)
@@ -262,8 +267,7 @@ namespace EEditGold.Controls.Cea.Ext
 
             }
 
-            // If the block is oversized, the warning shows and the refresh is skipped, but the new
-            // entry list is already stored.
+            // If the block is oversized, the warning shows and the block is put back as it was.
             if (OverflowCheck()) return;
 
             UpdateInfo();

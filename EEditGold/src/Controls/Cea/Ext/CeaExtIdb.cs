@@ -474,7 +474,7 @@ namespace EEditGold.Controls.Cea.Ext
         {
             if (UpdateInProgress) return;
             // The new length is stored before the overflow check. If the check reports an
-            // overflow, the handler returns without publishing or refreshing, and _info keeps the
+            // overflow, the handler returns without publishing, and _info is reloaded without the
             // new length.
             _info.VsifLen = nbcVsiLength.ValueAsByte;
             if (OverflowCheck()) return;
