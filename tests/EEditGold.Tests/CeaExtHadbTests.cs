@@ -35,6 +35,11 @@ namespace EEditGold.Tests
       Assert.Equal(0x03, cea[4 + 7]);
       Assert.Equal(0, cea.Sum(b => b) % 256);
 
+      // A format code the block cannot store is written as code 0 in its own four bytes.
+      App.Find<ComboBox>("cbb1", editor).Text = "2";
+      bit24.Checked = true;
+      Assert.Equal(App.Hex("EF 12 05 02 00 00 00 00 09 0B 40 03 0F 39 00 10"), App.Section(new Snmp(2, 7, 1, 0)));
+
       // Four bytes, without descriptors, is a whole block and opens as it is.
       App.Load(App.Block(App.VesaHex).Concat(App.Block("02 03 08 00 E3 12 06 00")).ToArray());
       App.Select(new Snmp(2, 7, 1, 0));

@@ -10,8 +10,7 @@ namespace EEditGold.BlockClasses.Cea.Ext
     {
         /// <summary>
         /// Writes a default four-byte block (header, extended tag, two zeroed flag bytes) only when
-        /// the incoming block is four bytes or shorter, so a parsed block with descriptors keeps
-        /// its bytes.
+        /// the incoming block is shorter than four bytes, so a parsed block keeps its bytes.
         /// </summary>
         public BlockCeaExtHadb(byte[] data, int offset, int length, bool init = false)
           : base(data, offset, length, init)
@@ -133,9 +132,11 @@ namespace EEditGold.BlockClasses.Cea.Ext
 
                     switch (descriptorCode)
                     {
-                        // Code 0 writes a zero four-byte descriptor.
+                        // Code 0, and any code this block cannot store, writes a zero four-byte
+                        // descriptor.
                         case 0x00:
-                            Data[pos] = (byte)descriptorCode;
+                        default:
+                            Data[pos] = 0x00;
                             pos++;
                             Data[pos] = 0x00;
                             pos++;
@@ -181,12 +182,6 @@ namespace EEditGold.BlockClasses.Cea.Ext
                             pos++;
                             Data[pos] = (byte)byte7;
                             pos++;
-                            break;
-
-                        // Any other code writes nothing and does not advance pos, so later
-                        // descriptors move up four bytes while Length still counts four bytes for
-                        // each entry.
-                        default:
                             break;
                     }
                 }
