@@ -96,6 +96,12 @@ namespace EEditGold.Tests
 
       Enter(Nbc(audio, "nbcCh1"), 20);
       Assert.Equal(App.Hex("23 7B 80 68"), App.Section(new Snmp(2, 3, 1, 0)));
+
+      // AC-3's bit rate box stops at 2040 kHz, the largest the byte stores.
+      ct.SelectedIndex = 2;
+      Enter(Nbc(audio, "nbcMbr1"), 2048);
+      Assert.Equal(0xFF, App.Section(new Snmp(2, 3, 1, 0))[3]);
+      Assert.Equal(2040, Nbc(audio, "nbcMbr1").ValueAsInt32);
     }
 
     [Fact]

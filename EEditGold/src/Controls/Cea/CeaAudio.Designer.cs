@@ -859,7 +859,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr10
             // 
             this.nbcMbr10.Location = new System.Drawing.Point(799, 406);
-            this.nbcMbr10.MaxValue = 2048D;
+            this.nbcMbr10.MaxValue = 2040D;
             this.nbcMbr10.MinValue = 8D;
             this.nbcMbr10.Name = "nbcMbr10";
             this.nbcMbr10.Prefix = null;
@@ -1107,7 +1107,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr9
             // 
             this.nbcMbr9.Location = new System.Drawing.Point(800, 381);
-            this.nbcMbr9.MaxValue = 2048D;
+            this.nbcMbr9.MaxValue = 2040D;
             this.nbcMbr9.MinValue = 8D;
             this.nbcMbr9.Name = "nbcMbr9";
             this.nbcMbr9.Prefix = null;
@@ -1355,7 +1355,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr8
             // 
             this.nbcMbr8.Location = new System.Drawing.Point(800, 350);
-            this.nbcMbr8.MaxValue = 2048D;
+            this.nbcMbr8.MaxValue = 2040D;
             this.nbcMbr8.MinValue = 8D;
             this.nbcMbr8.Name = "nbcMbr8";
             this.nbcMbr8.Prefix = null;
@@ -1603,7 +1603,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr7
             // 
             this.nbcMbr7.Location = new System.Drawing.Point(801, 325);
-            this.nbcMbr7.MaxValue = 2048D;
+            this.nbcMbr7.MaxValue = 2040D;
             this.nbcMbr7.MinValue = 8D;
             this.nbcMbr7.Name = "nbcMbr7";
             this.nbcMbr7.Prefix = null;
@@ -1851,7 +1851,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr6
             // 
             this.nbcMbr6.Location = new System.Drawing.Point(801, 298);
-            this.nbcMbr6.MaxValue = 2048D;
+            this.nbcMbr6.MaxValue = 2040D;
             this.nbcMbr6.MinValue = 8D;
             this.nbcMbr6.Name = "nbcMbr6";
             this.nbcMbr6.Prefix = null;
@@ -2099,7 +2099,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr5
             // 
             this.nbcMbr5.Location = new System.Drawing.Point(802, 273);
-            this.nbcMbr5.MaxValue = 2048D;
+            this.nbcMbr5.MaxValue = 2040D;
             this.nbcMbr5.MinValue = 8D;
             this.nbcMbr5.Name = "nbcMbr5";
             this.nbcMbr5.Prefix = null;
@@ -2347,7 +2347,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr4
             // 
             this.nbcMbr4.Location = new System.Drawing.Point(802, 244);
-            this.nbcMbr4.MaxValue = 2048D;
+            this.nbcMbr4.MaxValue = 2040D;
             this.nbcMbr4.MinValue = 8D;
             this.nbcMbr4.Name = "nbcMbr4";
             this.nbcMbr4.Prefix = null;
@@ -2595,7 +2595,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr3
             // 
             this.nbcMbr3.Location = new System.Drawing.Point(803, 219);
-            this.nbcMbr3.MaxValue = 2048D;
+            this.nbcMbr3.MaxValue = 2040D;
             this.nbcMbr3.MinValue = 8D;
             this.nbcMbr3.Name = "nbcMbr3";
             this.nbcMbr3.Prefix = null;
@@ -2843,7 +2843,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr2
             // 
             this.nbcMbr2.Location = new System.Drawing.Point(803, 192);
-            this.nbcMbr2.MaxValue = 2048D;
+            this.nbcMbr2.MaxValue = 2040D;
             this.nbcMbr2.MinValue = 8D;
             this.nbcMbr2.Name = "nbcMbr2";
             this.nbcMbr2.Prefix = null;
@@ -3117,7 +3117,7 @@ namespace EEditGold.Controls.Cea
             // nbcMbr1
             // 
             this.nbcMbr1.Location = new System.Drawing.Point(804, 167);
-            this.nbcMbr1.MaxValue = 2048D;
+            this.nbcMbr1.MaxValue = 2040D;
             this.nbcMbr1.MinValue = 8D;
             this.nbcMbr1.Name = "nbcMbr1";
             this.nbcMbr1.Prefix = null;
