@@ -132,6 +132,12 @@ namespace EEditGold.Tests
       Get<CheckBox>(hf, "cbByte63").Checked = true;
       Assert.Equal(App.Hex("66 D8 5D C4 01 78 88"), App.Section(new Snmp(2, 5, 2, 0)));
       AssertChecksum();
+
+      // Bits without a box are written back as loaded.
+      App.Load(App.Block(App.VesaHex).Concat(App.Block("02 03 12 00 6D D8 5D C4 01 78 A0 00 00 00 00 30 00 00")).ToArray());
+      hf = App.Find<CeaVsdbHf>("CeaVsdbHf", App.Select(new Snmp(2, 5, 1, 0)));
+      Get<CheckBox>(hf, "cbByte63").Checked = true;
+      Assert.Equal(App.Hex("6D D8 5D C4 01 78 A8 00 00 00 00 30 00 00"), App.Section(new Snmp(2, 5, 1, 0)));
     }
 
     [Fact]

@@ -161,10 +161,11 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
 			}
 			set
 			{
-				// Bits 0x20 and 0x10 are always cleared by this setter.
 				var by = 0;
 				by = Util.SetClrBit(by, 0x80, value.Item1);
 				by = Util.SetClrBit(by, 0x40, value.Item2);
+				by = Util.SetClrBit(by, 0x20, value.Item3);
+				by = Util.SetClrBit(by, 0x10, value.Item4);
 				by = Util.SetClrBit(by, 0x08, value.Item5);
 				by = Util.SetClrBit(by, 0x04, value.Item6);
 				by = Util.SetClrBit(by, 0x02, value.Item7);

@@ -114,13 +114,13 @@ namespace EEditGold.Controls.Cea.Vsdb {
 
 
         public sealed override void UpdateInfo() {
-            // Positions 3, 1-5 and 3-4 below are written as false, so saving always clears those
-            // bits of bytes 6, 7, 8 and 11, whatever the loaded block held there. Tuple slot 8
-            // (Rest) carries the eighth flag.
+            // Byte 6 bit 0x20 and byte 11 bits 0x20 and 0x10 have no box and are passed back as
+            // the block holds them; the positions written as false clear those bits of bytes 7
+            // and 8. Tuple slot 8 (Rest) carries the eighth flag.
             _info.Byte6 = new Tuple<bool, bool, bool, bool, bool, bool, bool, Tuple<bool>>(
                 cbByte67.Checked, // SCDC_Present
                 cbByte66.Checked, // RR_Capable
-                false,
+                _info.Byte6.Item3,
                 cbByte64.Checked, // CCBPI
                 cbByte63.Checked, // LTE_340M_Scramble
                 cbByte62.Checked, // Independent_View
@@ -153,8 +153,8 @@ namespace EEditGold.Controls.Cea.Vsdb {
             _info.Byte11 = new Tuple<bool, bool, bool, bool, bool, bool, bool, Tuple<bool>>(
                 cbByte117.Checked, // DSC_1p2
                 cbByte116.Checked, // DSC_native_420
-                false,
-                false,
+                _info.Byte11.Item3,
+                _info.Byte11.Item4,
                 cbByte113.Checked, // DSC_All_bpp
                 cbByte112.Checked, // DSC_16bpc
                 cbByte111.Checked, // DSC_12bpc
