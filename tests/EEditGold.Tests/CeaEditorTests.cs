@@ -258,6 +258,9 @@ namespace EEditGold.Tests
       Assert.Equal(new byte[] { 0x00, 0x00, 0x00, 0x21, 0x00 }, hf.Data.Skip(9).Take(5));
       hf.MaxTmdsRate = 600;
       Assert.Equal(120, hf.Data[5]);
+      // A nonzero rate under 340 is written as 340, as it reads.
+      hf.MaxTmdsRate = 100;
+      Assert.Equal(0x44, hf.Data[5]);
       Assert.Equal(0, new BlockCeaVsdbHf(App.Hex("66 D8 5D C4 01 00 00"), 0, 7).MaxTmdsRate);
     }
 

@@ -183,7 +183,7 @@ namespace EEditGold.BlockClasses.Cea.Vsdb
 			}
 			set
 			{
-				_maxTmdsRate = value;
+				_maxTmdsRate = value == 0 ? 0 : Math.Max(340, value);
 				Assemble();
 			}
 		}
