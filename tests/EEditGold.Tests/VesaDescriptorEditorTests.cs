@@ -86,6 +86,10 @@ namespace EEditGold.Tests
       Assert.Equal("0.640", Get<Control>(ed, "nbc2").Text);
       Enter(ed, "nbc4", "2.30");
       Assert.Equal(App.Hex("FB 00 01 02 A4 54 82 02 02 A4 54 78 0A 20 20"), App.Section(Db1).Skip(3));
+      // A point that is not edited keeps its code: white x 320 (shown 0.312) stays 01 50.
+      ed = Open<VesaDbColor>("00 00 00 FB 00 01 01 50 54 78 00 00 00 00 00 0A 20 20");
+      Enter(ed, "nbc4", "2.30");
+      Assert.Equal(App.Hex("01 50 54 82"), App.Section(Db1).Skip(6).Take(4));
     }
 
     [Fact]

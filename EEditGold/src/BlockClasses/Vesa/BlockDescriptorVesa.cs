@@ -684,16 +684,16 @@ namespace EEditGold.BlockClasses.Vesa
 
 
         /// <summary>
-        /// Encodes a coordinate from 0 to about 0.999 as a 10-bit fraction. Each loop step tests
-        /// the next half-sized bit. Example: 0.5 is about 0.5005 after scaling, so it takes only
-        /// the top bit and gives 512.
+        /// Encodes a coordinate from 0 to about 0.999 as a 10-bit fraction, the rounded inverse of
+        /// DbDtdIntToColor: the code nearest to c × 1024 / 0.9995. Each loop step tests the next
+        /// half-sized bit. Example: 0.312 gives 320, which reads back as 0.312.
         /// </summary>
         private int DbDtdColorToInt(double c)
         {
             var gammLim = 0.0;
 
             var t = c;
-            var valD = 1024000 / 999.0 * t + gammLim;
+            var valD = 1024 / 0.9995 * t + 0.5 + gammLim;
 
             valD = valD / 1024;
             var valI = 0;
