@@ -49,6 +49,11 @@ namespace EEditGold.Tests
         Assert.Contains(s, text);
       var order = new[] { "Block 1", "  Est Timing  ", "Block 2", "  VSDB  ", "  DTD  ", "  Checksum  " }.Select(s => text.IndexOf(s)).ToList();
       Assert.Equal(order.OrderBy(i => i), order);
+
+      // A timing with a 00 clock low byte (64.00 MHz).
+      App.Load(App.Block(App.VesaHex.Replace("02 3A 80", "00 19 80")).Concat(App.Block(App.CeaHex)).ToArray());
+      text = Text(new FormReportText(), "txtReport");
+      Assert.Contains("64 MHz  1920 x 1080p", text);
     }
 
     [Fact]

@@ -8,9 +8,9 @@ using static EEditGold.EdidData;
 namespace EEditGold.BlockClasses.Vesa
 {
     /// <summary>
-    /// Editor for one 18-byte display descriptor. Byte 0 non-zero marks a detailed timing;
-    /// otherwise byte 3 holds the tag that picks how bytes 5 to 17 are read, and each property
-    /// below reads or writes the layout of one tag.
+    /// Editor for one 18-byte display descriptor. A non-zero clock in bytes 0 and 1 marks a
+    /// detailed timing; otherwise byte 3 holds the tag that picks how bytes 5 to 17 are read, and
+    /// each property below reads or writes the layout of one tag.
     /// </summary>
     public class BlockDescriptorVesa : BlockBase
     {
@@ -1194,14 +1194,14 @@ namespace EEditGold.BlockClasses.Vesa
 
         /// <summary>
         /// Picks the type from bytes that already exist, without calling Init, so the data is kept.
-        /// The order matters: byte 0 is checked before the tag, and tags 0 to 15 fall through to
-        /// Manu.
+        /// The order matters: the clock in bytes 0 and 1 is checked before the tag, and tags 0 to
+        /// 15 fall through to Manu.
         /// </summary>
         public void SetDescriptor()
         {
             _settingDescriptor = true;
 
-            if (Data[0] != 0)
+            if (Data[0] != 0 || Data[1] != 0)
                 Descriptor = DescriptorType.Dtd;
             else if (Data[3] == 255)
                 Descriptor = DescriptorType.Serial;
