@@ -50,10 +50,13 @@ namespace EEditGold.Tests
       var order = new[] { "Block 1", "  Est Timing  ", "Block 2", "  VSDB  ", "  DTD  ", "  Checksum  " }.Select(s => text.IndexOf(s)).ToList();
       Assert.Equal(order.OrderBy(i => i), order);
 
-      // A timing with a 00 clock low byte (64.00 MHz).
-      App.Load(App.Block(App.VesaHex.Replace("02 3A 80", "00 19 80")).Concat(App.Block(App.CeaHex)).ToArray());
+      // A timing with a 00 clock low byte (64.00 MHz), and a digital composite timing whose
+      // composite bit is set and serration bit clear.
+      App.Load(App.Block(App.VesaHex.Replace("02 3A 80", "00 19 80").Replace("00 00 00 FD 00 38 4B 1E 53 0F 00 0A 20 20 20 20 20 20",
+        "02 3A 80 18 71 38 2D 40 58 2C 45 00 50 2D 21 00 00 12")).Concat(App.Block(App.CeaHex)).ToArray());
       text = Text(new FormReportText(), "txtReport");
       Assert.Contains("64 MHz  1920 x 1080p", text);
+      Assert.Contains("148.5 MHz  1920 x 1080p  Digital Composite, not-Serrated, Composite", text);
     }
 
     [Fact]

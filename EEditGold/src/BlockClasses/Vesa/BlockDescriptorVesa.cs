@@ -310,7 +310,7 @@ namespace EEditGold.BlockClasses.Vesa
             {
                 text += "Digital Composite,";
                 text += (x.Item5 ? " " : " not-") + "Serrated,";
-                text += x.Item5 ? " Composite," : "";
+                text += x.Item6 ? " Composite," : "";
                 return text.Trim(',');
             }
 
