@@ -95,6 +95,10 @@ namespace EEditGold.Tests
       Assert.True(App.Find<CheckBox>("cb53", basic).Checked);
       App.Raise(App.Find<CheckBox>("cb2", basic), "Click");
       Assert.Equal(App.Hex("81 50 2D 78 2E"), App.Section(Vesa(2)));
+
+      // Revision 3, analog with serration: bit 0 is not DFP.
+      App.Load(Edid("01 04 80 50 2D 78 0A", "01 03 01 50 2D 78 0A"));
+      Assert.False(App.Find<CheckBox>("cb1", App.Select(Vesa(2))).Checked);
     }
 
     [Fact]

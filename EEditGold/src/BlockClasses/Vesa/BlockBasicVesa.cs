@@ -125,9 +125,9 @@ namespace EEditGold.BlockClasses.Vesa
         {
             get
             {
-                // This reads the same bit 0 as SisSer, so on revision 3 an analog input's
-                // serration flag also shows as Dfp.
-                return ((FormBase.Singleton.Inst.EdidData.GetVesaRevision() == 3) &&
+                // Bit 0 is SisSer's serration flag on an analog input, so Dfp is read only for a
+                // digital one.
+                return ((FormBase.Singleton.Inst.EdidData.GetVesaRevision() == 3) && Digital &&
                         Util.IsBitsSet(Data[0], (1 << 0)));
             }
             set
