@@ -71,6 +71,11 @@ namespace EEditGold.Tests
       Assert.Equal(App.Hex("00 FF FF FF FF FF FF 00 63 20 EF BE FF FF FF FF FF 22 01 03"), App.Section(Vesa(1)));
       Assert.Equal(App.Section(Vesa(1)), Base.Take(20));
       AssertChecksum();
+
+      // EDID 1.2 checks neither radio button, and an edit keeps the revision.
+      App.Load(Edid("1E 01 04", "1E 01 02"));
+      Leave("nbcWeek", App.Select(Vesa(1)), 20);
+      Assert.Equal(App.Hex("14 1E 01 02"), App.Section(Vesa(1)).Skip(16));
     }
 
     [Fact]

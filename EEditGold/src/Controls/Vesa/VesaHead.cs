@@ -114,8 +114,8 @@ namespace EEditGold.Controls.Vesa
             _info.Header[7] = this.nbc7.ValueAsByte;
 
             _info.Version = nbcVersion.ValueAsByte;
-            // When neither radio button is checked, the revision written is 4.
-            _info.Revision = (rbRev3.Checked) ? 3 : 4;
+            // When neither radio button is checked, the loaded revision is kept.
+            _info.Revision = (rbRev3.Checked) ? 3 : (rbRev4.Checked) ? 4 : _info.Revision;
             _info.VendorId = tbcVendorId.Text;
             _info.ProductId = nbcProduct1.ValueAsInt32;
             // Convert.ToUInt64 throws on text that is empty or not numeric.
