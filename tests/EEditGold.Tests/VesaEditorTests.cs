@@ -72,10 +72,15 @@ namespace EEditGold.Tests
       Assert.Equal(App.Section(Vesa(1)), Base.Take(20));
       AssertChecksum();
 
-      // EDID 1.2 checks neither radio button, and an edit keeps the revision.
+      // EDID 1.2 checks neither radio button, and an edit keeps the revision. An emptied serial
+      // box reads as 0.
       App.Load(Edid("1E 01 04", "1E 01 02"));
-      Leave("nbcWeek", App.Select(Vesa(1)), 20);
-      Assert.Equal(App.Hex("14 1E 01 02"), App.Section(Vesa(1)).Skip(16));
+      head = App.Select(Vesa(1));
+      serial = App.Find<TextBoxControl>("tbcSerial", head);
+      serial.Text = "";
+      Leave("nbcWeek", head, 20);
+      App.Raise(serial, "Leave");
+      Assert.Equal(App.Hex("00 00 00 00 14 1E 01 02"), App.Section(Vesa(1)).Skip(12));
     }
 
     [Fact]

@@ -118,8 +118,8 @@ namespace EEditGold.Controls.Vesa
             _info.Revision = (rbRev3.Checked) ? 3 : (rbRev4.Checked) ? 4 : _info.Revision;
             _info.VendorId = tbcVendorId.Text;
             _info.ProductId = nbcProduct1.ValueAsInt32;
-            // Convert.ToUInt64 throws on text that is empty or not numeric.
-            _info.SerialNo = (long)Convert.ToUInt64(tbcSerial.Text);
+            // The leading "0" makes an empty box read as 0, as the number boxes do.
+            _info.SerialNo = (long)Convert.ToUInt64("0" + tbcSerial.Text);
 
             _info.Week = nbcWeek.ValueAsByte;
             // The same box value goes to both year properties, since one box shows whichever year
@@ -187,7 +187,7 @@ namespace EEditGold.Controls.Vesa
         private void tbcSerial_Leave(object sender, EventArgs e)
         {
             var tbc = (BoxControl.TextBoxControl)sender;
-            var t = Convert.ToUInt64(tbc.Text);
+            var t = Convert.ToUInt64("0" + tbc.Text);
             // This clamps to the 32-bit unsigned range. The pattern allows up to ten digits, so
             // 9999999999 fits in a ulong and becomes 4294967295.
             t = Math.Max((ulong)0, Math.Min((ulong)4294967295, t));
