@@ -152,6 +152,10 @@ namespace EEditGold.Tests
     public void DescriptorSwitchesTypeAndOpensItsEditor()
     {
       App.Load(App.Edid);
+      // A click on the type already shown changes no byte.
+      var dtd = App.Section(Vesa(6));
+      WithConfirm(false, () => App.Raise(App.Find<RadioButton>("rb1", App.Select(Vesa(6))), "Click"));
+      Assert.Equal(dtd, App.Section(Vesa(6)));
       var db = App.Select(Vesa(8));
       Assert.True(App.Find<RadioButton>("rb5", db).Checked);
       WithConfirm(false, () => App.Raise(App.Find<RadioButton>("rb11", db), "Click"));

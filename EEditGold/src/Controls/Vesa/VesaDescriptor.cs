@@ -84,6 +84,8 @@ namespace EEditGold.Controls.Vesa
             rb11.Checked = type == DescriptorType.Unused;
             rb12.Checked = type == DescriptorType.Dummy;
             rb13.Checked = type == DescriptorType.Manu;
+            // rbN is the row of the type with value N, so a click on the type shown is the same row.
+            _prevRow = (int)type;
 
             // The radio states are refreshed first. The sub-editor is rebuilt only when the type
             // changes.
@@ -182,12 +184,9 @@ namespace EEditGold.Controls.Vesa
                 }
             }
             ((RadioButton)sender).Checked = true;
-            // The descriptor is erased only when a different row is clicked than last time; the
-            // same row again publishes nothing, as _info no longer holds what its editor wrote.
-            // _prevRow starts at -1 and is not set from the loaded data, so the first click always
-            // resets the bytes, even on the type already shown.
+            // The descriptor is erased only when a different row is clicked than the type shown;
+            // the same row again publishes nothing, as _info no longer holds what its editor wrote.
             if(_prevRow != currRow) AdjustType(); else return;
-            _prevRow = currRow;
             // The bytes are published before redrawing because UpdateDisplay rereads the block
             // from Data, not from _info.
             UpdateInfo();
