@@ -109,6 +109,11 @@ namespace EEditGold.Tests
       // Revision 3, analog with serration: bit 0 is not DFP.
       App.Load(Edid("01 04 80 50 2D 78 0A", "01 03 01 50 2D 78 0A"));
       Assert.False(App.Find<CheckBox>("cb1", App.Select(Vesa(2))).Checked);
+
+      // A portrait ratio byte of 03 stays 03 when another field is edited.
+      App.Load(Edid("80 50 2D 78 0A", "80 00 03 78 0A"));
+      App.Raise(App.Find<CheckBox>("cb2", App.Select(Vesa(2))), "Click");
+      Assert.Equal(App.Hex("80 00 03 78 0E"), App.Section(Vesa(2)));
     }
 
     [Fact]

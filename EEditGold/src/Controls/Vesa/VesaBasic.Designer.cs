@@ -174,7 +174,7 @@ namespace EEditGold.Controls.Vesa
             this.nbcSizePort.Name = "nbcSizePort";
             this.nbcSizePort.Prefix = null;
             this.nbcSizePort.Size = new System.Drawing.Size(44, 22);
-            this.nbcSizePort.Snfs = "F2";
+            this.nbcSizePort.Snfs = "F3";
             this.nbcSizePort.Suffix = null;
             this.nbcSizePort.TabIndex = 14;
             this.nbcSizePort.Text = "0.00";
