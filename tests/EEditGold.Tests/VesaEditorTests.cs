@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using BoxControl;
 using EEditGold.BlockClasses.Vesa;
@@ -57,6 +58,13 @@ namespace EEditGold.Tests
       Assert.Equal("16909060", App.Find<TextBoxControl>("tbcSerial", head).Text);
       Assert.Equal(2020, App.Find<NumberBoxControl>("nbcYear", head).ValueAsInt32);
       Assert.True(App.Find<RadioButton>("rbRev4", head).Checked);
+      // The decimal product box takes a fifth digit.
+      var product = App.Find<NumberBoxControl>("nbcProduct1", head);
+      product.Text = "1234";
+      product.SelectionStart = 4;
+      var key = new KeyPressEventArgs('5');
+      typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(product, new object[] { key });
+      Assert.False(key.Handled);
 
       var vendor = App.Find<TextBoxControl>("tbcVendorId", head);
       vendor.Text = "XY";

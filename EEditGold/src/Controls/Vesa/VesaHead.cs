@@ -430,7 +430,7 @@ namespace EEditGold.Controls.Vesa
             this.nbcProduct1.Name = "nbcProduct1";
             this.nbcProduct1.Prefix = null;
             this.nbcProduct1.Size = new System.Drawing.Size(51, 22);
-            this.nbcProduct1.Snfs = "D";
+            this.nbcProduct1.Snfs = "D5";
             this.nbcProduct1.Suffix = null;
             this.nbcProduct1.TabIndex = 20;
             this.nbcProduct1.Text = "0";
